@@ -15,7 +15,6 @@ using DevComponents.DotNetBar.Controls;
 
 namespace ScanHelper
 {
-    [System.ComponentModel.DesignerCategory("code")]
     public partial class FormMain : Form, IMessageFilter
     {
         private string m_Edition = "标准版";

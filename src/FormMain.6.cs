@@ -23,7 +23,6 @@ using System.Drawing.Text;
 
 namespace ScanHelper
 {
-    [DesignerCategory("code")]
     public partial class FormMain : Form, IMessageFilter
     {
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
