@@ -50,6 +50,14 @@ namespace ScanHelper
             Default,
             ValueRange
         }
+        private enum NetInfo
+        {
+            COM = 1,
+            TCP = 2
+        }
+        private const int WM_DEVICE_CHANGE = 0x0219;
+        private const int DBT_DEVICEARRIVAL = 0x8000;
+        private const int DBT_DEVICE_REMOVE_COMPLETE = 0x8004;
         #region command set_up
         /// <summary>
         /// Reads the output settings from the scanner and shows them. ValueChanged handlers are

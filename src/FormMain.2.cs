@@ -18,7 +18,6 @@ using System.Xml.Xsl;
 
 using DevComponents.DotNetBar;
 using ScanHelper.Protocols;
-using NetronGraphLib;
 using ZXing.Common;
 using WIA;
 using ScanHelper.WiaUI;

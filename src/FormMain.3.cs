@@ -16,7 +16,6 @@ using ScanHelper.Properties;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.Editors;
 
 using ScanHelper.UI;

@@ -46,6 +46,36 @@ namespace ScanHelper
         private EndPoint m_LastPoint = new IPEndPoint(IPAddress.Parse("192.168.0.100"), 4096);
         private List<EndPoint> m_PointList = new List<EndPoint>();
         private bool m_AutoRecEnable = true;
+        private bool m_Connected;
+        private Encoding m_Encoding = Encoding.Default;
+        private DataSet m_DevInfoDataSet;
+        private MemoryStream m_DataBuffer;
+        private MemoryStream m_ImgBuffer;
+        private SerialDataReceivedEventHandler m_DataReceivedEvent;
+        private ProcessReceivedDataDelegate ProcessReceivedDataMethod;
+        private EventHandler ItemSetCtrlValueChangedEvent;
+        private EventHandler m_OnDecWinChanged;
+        private FormCommandInput m_CmdWnd;
+        private FormSetLogic m_LogicWnd;
+        private FormAimHelper m_AimWnd;
+        private FormConvertTool m_ToolWnd;
+        private IPEndPoint m_CurrentPoint;
+        private Bitmap m_DecPict;
+        private Dictionary<string, string> m_DecWinModeList;
+        private Mutex m_MutexForCamera;
+        private System.Timers.Timer m_TimerForCamera;
+        private Point m_StartPos;
+        private int m_Twinkle;
+        private float m_Zoom;
+        private bool m_bCameraOn;
+        private bool m_LANReceive;
+        private bool issenfcmd;
+        private Thread TRec;
+        private Thread TRecImage;
+        private System.Net.Sockets.Socket Tcpclient;
+        private System.Net.Sockets.Socket Udpclient;
+        // Serialises device exchanges: a camera timer tick and a UI action can overlap.
+        private readonly object m_SendLock = new object();
 
         private string[] m_SymbolType = new string[]{"全码制", "AZTEC", "CODABAR", "CODE11", "128码", "39码", "49码", "93码", "DATAMATRIX", "EAN8", "EAN13", "交叉25码", "MAXICODE", "MICROPDF", "OCR", "PDF417", "QR", "RSS", "UPCA", "UPCE0", "UPCE1", "ISBT", "BPO", "IATA25", "CODABLOCK", "PLANET", "MSI", "TRIOPTIC", "CODE32", "STRT25", "MATRIX25", "CHINAPOST", "TELEPEN", "POSICODE", "COUPONCODE", "USPS4CB", "IDTAG", "GS1_128", "HANXIN" };
         private string[] m_InfoCmd = new string[]{"ALLEAN", "AZTEAN", "CBREAN", "C11EAN", "128EAN", "C39EAN", "C49EAN", "C93EAN", "DMTEAN", "E08EAN", "E13EAN", "INTEAN", "MXCEAN", "MPDEAN", "OCREAN", "417EAN", "QRMEAN", "RSSEAN", "UPAEAN", "UE0EAN", "UE1EAN", "ISBEAN", "BPOEAN", "IATEAN", "CDBEAN", "PLAEAN", "MSIEAN", "TPTEAN", "C32EAN", "STREAN", "MTREAN", "CNPEAN", "TLPEAN", "PSCEAN", "CPNEAN", "USPEAN", "IDTEAN", "GS1EAN", "HANEAN" };

@@ -13,8 +13,6 @@ using System.Collections;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography;
 using Netron.GraphLib;
-using Netron.GraphLib.Attributes;
-using Netron.GraphLib.Interfaces;
 using DevComponents.DotNetBar;
 using System.Management;
 
@@ -712,6 +710,24 @@ namespace ScanHelper
             }
         }
 
+
+        private void SetMessage(string value)
+        {
+            tb_StatusBar_Input.Text = value;
+        }
+
+        /// <summary>
+        /// The live stream's frame rate, beside the connection state in the status bar.
+        /// </summary>
+        private void SetMessage2(string value)
+        {
+            toolStripStatusLabel3.Text = value;
+        }
+
+        private void SetProgress(int value)
+        {
+            tb_sendprocess.Value = value;
+        }
 
         private void SaveComParas()
         {

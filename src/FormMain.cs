@@ -154,6 +154,217 @@ namespace ScanHelper
 		}
 		#endregion
 
+		#region device exchanges
+		/// <summary>
+		/// Classic menu command: SYN 'M' CR + cmd, with '.' added unless cmd already ends in '.'
+		/// or '!'. The answer is read up to that same terminator.
+		/// </summary>
+		bool SendnReceive(string cmd, out string strAnswer)
+		{
+			string frame = ClassicFrame(cmd);
+			return Exchange(frame, frame.Substring(frame.Length - 1), null, out strAnswer, null);
+		}
+
+		/// <summary>
+		/// Info command: m_Address + type + CR + tag + value + ETX, answered up to CR. An answer
+		/// led by 05 (command not recognised) counts as none, so an FS36 reaches the REVINF probe.
+		/// </summary>
+		bool SendnReceive(string type, string tag, string value, out string strAnswer)
+		{
+			return Exchange(InfoFrame(type, tag, value), "\r", null, out strAnswer, null)
+				&& !strAnswer.StartsWith(DevAnswer.BadCommand);
+		}
+
+		/// <summary>
+		/// Classic command answered by a file, then the echoed command, the result and the
+		/// terminator (IMGSHP). Only the file is left in the stream, at position 0.
+		/// </summary>
+		bool SendnReceive(string cmd, ref MemoryStream stream)
+		{
+			string frame = ClassicFrame(cmd);
+			string end = frame.Substring(frame.Length - 1), strAnswer;
+			if (!Exchange(frame, end, ResultEnds(end), out strAnswer, stream))
+				return false;
+			DevAnswer reply = new DevAnswer(stream, cmd.TrimEnd('.', '!'));
+			if (reply.AppendInfo == null)
+				return false;
+			stream = new MemoryStream();
+			stream.Write(reply.AppendInfo, 0, reply.AppendInfo.Length);
+			stream.Position = 0;
+			return true;
+		}
+
+		/// <summary>
+		/// Info command answered by a file followed by result, type, tag and CR (PHTSHT). Only the
+		/// file is left in the stream, at position 0.
+		/// </summary>
+		bool SendnReceive(string type, string tag, string value, ref MemoryStream stream)
+		{
+			string strAnswer;
+			if (!Exchange(InfoFrame(type, tag, value), "\r", ResultEnds(type + tag + "\r"), out strAnswer, stream))
+				return false;
+			stream.SetLength(stream.Length - type.Length - tag.Length - 2);
+			stream.Position = 0;
+			return true;
+		}
+
+		/// <summary>
+		/// Writes an info command and reads nothing: used while the camera stream owns the link.
+		/// </summary>
+		bool Sendonly(string type, string tag, string value)
+		{
+			byte[] buff = ToFrameBytes(InfoFrame(type, tag, value));
+			try
+			{
+				if (m_ConnectType == 1)
+					serialPort1.Write(buff, 0, buff.Length);
+				else if (m_ConnectType == 2)
+					Tcpclient.Send(buff);
+				else
+					return false;
+				return true;
+			}
+			catch (InvalidOperationException)
+			{
+				return false;
+			}
+			catch (SocketException)
+			{
+				return false;
+			}
+		}
+
+		string ClassicFrame(string cmd)
+		{
+			if (cmd.EndsWith(DevCommand.Suffix_Save) || cmd.EndsWith(DevCommand.Suffix_NotSave))
+				return DevCommand.Prefix + cmd;
+			return DevCommand.Prefix + cmd + DevCommand.Suffix_Save;
+		}
+
+		string InfoFrame(string type, string tag, string value)
+		{
+			return m_Address + type + "\r" + tag + value + DevCommand.Info_Suffix;
+		}
+
+		static string[] ResultEnds(string end)
+		{
+			return new string[] { DevAnswer.GoodCommand + end, DevAnswer.BadCommand + end, DevAnswer.BadParameters + end };
+		}
+
+		/// <summary>
+		/// One byte per character; characters above 255 are sent as 0xFF.
+		/// </summary>
+		static byte[] ToFrameBytes(string frame)
+		{
+			byte[] buff = new byte[frame.Length];
+			for (int i = 0; i < frame.Length; i++)
+				buff[i] = frame[i] <= 255 ? (byte)frame[i] : (byte)0xFF;
+			return buff;
+		}
+
+		/// <summary>
+		/// Sends one frame and reads its answer on the active link, with the background reader
+		/// paused as in LogicCmdSendnReceive. With a stream, bytes are read into it until they end
+		/// in one of binEnds; otherwise a string is read up to endTag.
+		/// </summary>
+		bool Exchange(string frame, string endTag, string[] binEnds, out string strAnswer, MemoryStream stream)
+		{
+			strAnswer = "";
+			byte[] buff = ToFrameBytes(frame);
+			lock (m_SendLock)
+			{
+				if (m_ConnectType == 1)
+					this.serialPort1.DataReceived -= m_DataReceivedEvent;
+				else if (m_ConnectType == 2)
+					StopAutoReceive();
+				try
+				{
+					if (m_ConnectType == 1)
+					{
+						serialPort1.DiscardInBuffer();
+						serialPort1.ReadTimeout = 2000;
+						serialPort1.Write(buff, 0, buff.Length);
+						if (stream != null)
+							return ReceiveSerialAnswerBin(binEnds, stream);
+						for (int j = 0; serialPort1.BytesToRead < 2; j++)
+						{
+							if (j == 200)
+								return false;
+							Thread.Sleep(10);
+						}
+						return ReceiveAnswerStr(endTag, out strAnswer);
+					}
+					if (m_ConnectType == 2)
+					{
+						// Bytes the reader thread left unread would be taken as the answer.
+						if (Tcpclient.Available > 0)
+							Tcpclient.Receive(new byte[Tcpclient.Available]);
+						Tcpclient.Send(buff);
+						if (stream != null)
+							return ReceiveTcpAnswerBin(binEnds, ref stream);
+						if (endTag == "\r")
+							return ReceiveTcpAnswer(new string[] { endTag }, "", out strAnswer);
+						// A classic answer, such as the whole "?" list, may take several reads.
+						string part;
+						while (ReceiveTcpAnswer(new string[] { endTag }, "Honeywell", out part))
+						{
+							strAnswer += part;
+							if (strAnswer.EndsWith(endTag))
+								return true;
+						}
+					}
+					return false;
+				}
+				catch (InvalidOperationException ex)
+				{
+					MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					DisConnect();
+					return false;
+				}
+				catch (TimeoutException)
+				{
+					return false;
+				}
+				catch (System.IO.IOException ex)
+				{
+					MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					DisConnect();
+					return false;
+				}
+				finally
+				{
+					if (m_ConnectType == 1)
+						serialPort1.DataReceived += m_DataReceivedEvent;
+					else if (m_ConnectType == 2)
+						StartAutoReceive();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Serial counterpart of ReceiveTcpAnswerBin: reads until the data ends in one of the
+		/// equally long endTags, 3 s for the first bytes and 1 s between later ones.
+		/// </summary>
+		bool ReceiveSerialAnswerBin(string[] endTags, MemoryStream stream)
+		{
+			int tagLen = endTags[0].Length;
+			byte[] buff = new byte[2048];
+			serialPort1.ReadTimeout = 3000;
+			while (true)
+			{
+				int count = serialPort1.Read(buff, 0, buff.Length);
+				stream.Write(buff, 0, count);
+				serialPort1.ReadTimeout = 1000;
+				if (stream.Length >= tagLen
+					&& Array.IndexOf(endTags, System.Text.Encoding.ASCII.GetString(stream.GetBuffer(), (int)stream.Length - tagLen, tagLen)) >= 0)
+				{
+					stream.Position = 0;
+					return true;
+				}
+			}
+		}
+		#endregion
+
 		#region ImagePanel
 		
 		/// <summary>
@@ -719,6 +930,15 @@ namespace ScanHelper
 			TimeSpan ts = dt2.Subtract(dt1);
 			SetTextDelegate d = new SetTextDelegate(SetMessage);
 			this.Invoke(d, ts.TotalMilliseconds.ToString()+"ms");
+		}
+
+		/// <summary>
+		/// Brings the image page's window and camera values back in line with the device after a
+		/// picture.
+		/// </summary>
+		void RecoverPara()
+		{
+			ImagePage_UpdateInfo();
 		}
 
 		void btn_ImageWnd_Infocamera_Click(object sender, EventArgs e)

@@ -1441,7 +1441,7 @@ namespace ScanHelper
             string fileloadstr = ScanHelper.Properties.Settings.Default.LogicFileName;
             if (fileloadstr.Length > 0)
             {
-                mysave.InitialDirectory = fileloadstr.Substring(0, fileloadstr.LastIndexOf('\\'));
+                mysave.InitialDirectory = System.IO.Path.GetDirectoryName(fileloadstr);
             }
             mysave.Filter = "逻辑代码文件|*.LOG";
             mysave.FilterIndex = 1;
@@ -1483,8 +1483,8 @@ namespace ScanHelper
             string fileloadstr = ScanHelper.Properties.Settings.Default.LogicFileName;
             if (fileloadstr.Length > 0)
             {
-                myopen.InitialDirectory = fileloadstr.Substring(0, fileloadstr.LastIndexOf('\\'));
-                myopen.FileName = fileloadstr.Substring(fileloadstr.LastIndexOf('\\') + 1);
+                myopen.InitialDirectory = System.IO.Path.GetDirectoryName(fileloadstr);
+                myopen.FileName = System.IO.Path.GetFileName(fileloadstr);
             }
             myopen.Filter = "逻辑代码文件|*.LOG";
             myopen.FilterIndex = 1;

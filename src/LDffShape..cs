@@ -1,9 +1,6 @@
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Keyboard;
-using DevComponents.DotNetBar.Rendering;
 using Netron.GraphLib;
 
 namespace ScanHelper

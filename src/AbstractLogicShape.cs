@@ -1,0 +1,59 @@
+using System;
+using System.Drawing;
+using System.Runtime.Serialization;
+using Netron.GraphLib;
+
+namespace ScanHelper
+{
+    /// <summary>
+    /// Base of the logic editor's blocks. Paint draws what every block shares (a shadow under
+    /// it); each block then paints itself over it.
+    /// </summary>
+    [Serializable]
+    public abstract class AbstractLogicShape : Shape
+    {
+        protected AbstractLogicShape()
+        {
+        }
+
+        protected AbstractLogicShape(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        public override void Paint(Graphics g)
+        {
+            using (Brush shadow = new SolidBrush(Color.FromArgb(50, Color.Black)))
+            {
+                g.FillRectangle(shadow, Rectangle.X + 3, Rectangle.Y + 3, Rectangle.Width, Rectangle.Height);
+            }
+        }
+
+        /// <summary>
+        /// The plain block of the gates and string inputs: box, a lead out to each connector,
+        /// Text placed by textLine and Value (if any) at the bottom.
+        /// </summary>
+        protected void PaintBlock(Graphics g, StringAlignment textLine)
+        {
+            using (Brush fill = new SolidBrush(ShapeColor))
+            {
+                g.FillRectangle(fill, Rectangle);
+            }
+            g.DrawRectangle(Pen, System.Drawing.Rectangle.Round(Rectangle));
+            foreach (Connector c in Connectors)
+            {
+                PointF p = ConnectionPoint(c);
+                g.DrawLine(Pen, p.X < Rectangle.Left ? Rectangle.Left : Rectangle.Right, p.Y, p.X, p.Y);
+            }
+            StringFormat sf = new StringFormat();
+            sf.Alignment = StringAlignment.Center;
+            sf.LineAlignment = textLine;
+            g.DrawString(Text, Font, TextBrush, RectangleF.Inflate(Rectangle, 0, -2), sf);
+            if (!string.IsNullOrEmpty(Value))
+            {
+                sf.LineAlignment = StringAlignment.Far;
+                g.DrawString(Value, Font, TextBrush, RectangleF.Inflate(Rectangle, 0, -2), sf);
+            }
+        }
+    }
+}
