@@ -4,7 +4,6 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using ItemSetCtrlLibrary;
-using ScanHelper.BarCodes;
 using ScanHelper.Protocols;
 using System.Data;
 using System.Linq;

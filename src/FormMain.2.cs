@@ -19,8 +19,6 @@ using System.Xml.Xsl;
 using DevComponents.DotNetBar;
 using ScanHelper.Protocols;
 using ZXing.Common;
-using WIA;
-using ScanHelper.WiaUI;
 
 #endregion
 

@@ -18,7 +18,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 
-using ScanHelper.UI;
 using Netron.GraphLib;
 
 

@@ -10,11 +10,7 @@ using System.IO.Ports;
 using System.Management;
 using Netron.GraphLib;
 using ScanHelper.CommonUtilities;
-using ScanHelper.ProtocolDefinition;
 using ScanHelper.Protocols;
-using ScanHelper.ScanProtocol;
-using ScanHelper.ScanProtocol.BoldIv;
-using com.google.zxing.qrcode;
 using System.Text.RegularExpressions;
 using ItemSetCtrlLibrary;
 

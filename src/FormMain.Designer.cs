@@ -1327,6 +1327,7 @@ namespace ScanHelper
             // 
             // link_DataWnd_Symbologies
             // 
+            this.link_DataWnd_Symbologies.AutoSize = true;
             this.link_DataWnd_Symbologies.Location = new System.Drawing.Point(564, 166);
             this.link_DataWnd_Symbologies.Name = "link_DataWnd_Symbologies";
             this.link_DataWnd_Symbologies.Size = new System.Drawing.Size(80, 12);
@@ -1336,6 +1337,7 @@ namespace ScanHelper
             // 
             // link_DataWnd_DataFormat
             // 
+            this.link_DataWnd_DataFormat.AutoSize = true;
             this.link_DataWnd_DataFormat.Location = new System.Drawing.Point(654, 166);
             this.link_DataWnd_DataFormat.Name = "link_DataWnd_DataFormat";
             this.link_DataWnd_DataFormat.Size = new System.Drawing.Size(80, 12);
@@ -1555,6 +1557,7 @@ namespace ScanHelper
             // 
             // link_ImageWnd_SNP
             // 
+            this.link_ImageWnd_SNP.AutoSize = true;
             this.link_ImageWnd_SNP.Location = new System.Drawing.Point(3, 538);
             this.link_ImageWnd_SNP.Name = "link_ImageWnd_SNP";
             this.link_ImageWnd_SNP.Size = new System.Drawing.Size(80, 12);
@@ -1565,6 +1568,7 @@ namespace ScanHelper
             // 
             // link_ImageWnd_IMG
             // 
+            this.link_ImageWnd_IMG.AutoSize = true;
             this.link_ImageWnd_IMG.Location = new System.Drawing.Point(100, 538);
             this.link_ImageWnd_IMG.Name = "link_ImageWnd_IMG";
             this.link_ImageWnd_IMG.Size = new System.Drawing.Size(80, 12);
