@@ -871,7 +871,7 @@ namespace ScanHelper
         private void sendRCmd()
         {
             Udpclient.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-            IPEndPoint ipcast = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 4096);
+            IPEndPoint ipcast = new IPEndPoint(IPAddress.Parse(Properties.Settings.Default.BroadcastIP), 4096);
             byte[] cmd = new byte[] { 0x02, 0x4c, 0x0d };
             Udpclient.SendTo(cmd, ipcast);
         }

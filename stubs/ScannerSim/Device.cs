@@ -3,12 +3,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using ZXing;
+using ZXing.Common;
 using ZXing.QrCode;
 
 namespace ScannerSim
@@ -166,49 +166,61 @@ namespace ScannerSim
             return (Get("EDTPEN") == "1" ? Get("EDTPRE") : "") + Code + (Get("EDTSEN") == "1" ? Get("EDTSUF") : "");
         }
 
-        // The camera's view: the code as a QR symbol on a grey whose level follows the average-grey setting.
-        public Bitmap Scene(int w, int h, out Rectangle symbol)
+        // The camera's view, one grey byte per pixel: the code as a QR symbol from ZXing's BarcodeWriter, on a grey
+        // whose level follows the average-grey setting; symbol is where it lies.
+        public byte[] Scene(int w, int h, out Rectangle symbol)
         {
-            int grey = Math.Max(16, Math.Min(255, int.Parse(Get(Model == "FV" ? "OPTWTV" : "DECWTV"))));
-            var bmp = new Bitmap(w, h, PixelFormat.Format24bppRgb);
+            var grey = (byte)Math.Max(16, Math.Min(255, int.Parse(Get(Model == "FV" ? "OPTWTV" : "DECWTV"))));
             int size = Math.Min(w, h) / 2;
             var writer = new BarcodeWriter { Format = BarcodeFormat.QR_CODE, Options = new QrCodeEncodingOptions { Width = size, Height = size, Margin = 1 } };
-            using (Bitmap code = writer.Write(Code))
-            using (Graphics g = Graphics.FromImage(bmp))
+            BitMatrix m = writer.Encode(Code);
+            byte[] px = Enumerable.Repeat(grey, w * h).ToArray();
+            symbol = new Rectangle((w - m.Width) / 2, (h - m.Height) / 2, m.Width, m.Height);
+            for (int y = 0; y < m.Height; y++)
             {
-                g.Clear(Color.FromArgb(grey, grey, grey));
-                g.InterpolationMode = InterpolationMode.NearestNeighbor;
-                symbol = new Rectangle((w - code.Width) / 2, (h - code.Height) / 2, code.Width, code.Height);
-                g.DrawImage(code, symbol);
-            }
-            return bmp;
-        }
-
-        public static byte[] Grey(Bitmap b)
-        {
-            BitmapData data = b.LockBits(new Rectangle(0, 0, b.Width, b.Height), ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
-            var row = new byte[data.Stride];
-            var grey = new byte[b.Width * b.Height];
-            for (int y = 0; y < b.Height; y++)
-            {
-                System.Runtime.InteropServices.Marshal.Copy(data.Scan0 + y * data.Stride, row, 0, data.Stride);
-                for (int x = 0; x < b.Width; x++)
+                for (int x = 0; x < m.Width; x++)
                 {
-                    grey[y * b.Width + x] = row[3 * x];
+                    px[(symbol.Y + y) * w + symbol.X + x] = m[x, y] ? (byte)0 : (byte)255;
                 }
             }
-            b.UnlockBits(data);
-            return grey;
+            return px;
         }
 
-        // An image file of the scene: rotated by quarter turns, as BMP or as JPEG of the given quality.
+        // An image file of the scene, turned clockwise by quarter turns, as BMP or as JPEG of the given quality.
         public byte[] Picture(int quarterTurns, bool bmp, long quality)
         {
+            int w = Width, h = Height;
             Rectangle r;
-            using (Bitmap b = Scene(Width, Height, out r))
+            byte[] px = Scene(w, h, out r);
+            for (int t = 0; t < (quarterTurns & 3); t++)
+            {
+                var turned = new byte[px.Length];
+                for (int y = 0; y < h; y++)
+                {
+                    for (int x = 0; x < w; x++)
+                    {
+                        turned[x * h + (h - 1 - y)] = px[y * w + x];
+                    }
+                }
+                px = turned;
+                int k = w;
+                w = h;
+                h = k;
+            }
+            using (var b = new Bitmap(w, h, PixelFormat.Format24bppRgb))
             using (var ms = new MemoryStream())
             {
-                b.RotateFlip(new[] { RotateFlipType.RotateNoneFlipNone, RotateFlipType.Rotate90FlipNone, RotateFlipType.Rotate180FlipNone, RotateFlipType.Rotate270FlipNone }[quarterTurns & 3]);
+                BitmapData data = b.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
+                var row = new byte[data.Stride];
+                for (int y = 0; y < h; y++)
+                {
+                    for (int x = 0; x < w; x++)
+                    {
+                        row[3 * x] = row[3 * x + 1] = row[3 * x + 2] = px[y * w + x];
+                    }
+                    System.Runtime.InteropServices.Marshal.Copy(row, 0, data.Scan0 + y * data.Stride, data.Stride);
+                }
+                b.UnlockBits(data);
                 if (bmp)
                 {
                     b.Save(ms, ImageFormat.Bmp);

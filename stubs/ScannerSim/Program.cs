@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -184,10 +183,7 @@ namespace ScannerSim
                     else if (tag == "LIM" && d.Model == "FV")
                     {
                         Rectangle r2;
-                        using (var b = d.Scene(1280, 1024, out r2))
-                        {
-                            Send(new byte[] { 0x06 }.Concat(Device.Grey(b)).Concat(Bytes("140000")).ToArray());
-                        }
+                        Send(new byte[] { 0x06 }.Concat(d.Scene(1280, 1024, out r2)).Concat(Bytes("140000")).ToArray());
                     }
                     break;
                 case 'D':
@@ -240,10 +236,7 @@ namespace ScannerSim
                 string text;
                 lock (Gate)
                 {
-                    using (var b = d.Scene(640, 512, out r))
-                    {
-                        pixels = Device.Grey(b);
-                    }
+                    pixels = d.Scene(640, 512, out r);
                     text = d.ScanText() == null ? null : d.Code;
                 }
                 if (text != null)
@@ -385,15 +378,16 @@ namespace ScannerSim
             client.Close();
         }
 
+        // The device end of a pseudo-terminal pair, opened as plain files (Mono's SerialPort refuses ptys).
         static void Serial(Device dev, string path)
         {
-            var port = new SerialPort(path, 115200);
-            port.Open();
-            var session = new Session(dev, b => port.Write(b, 0, b.Length), false);
+            var input = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            var output = new FileStream(path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+            var session = new Session(dev, b => { output.Write(b, 0, b.Length); output.Flush(); }, false);
             var data = new byte[65536];
             while (true)
             {
-                int n = port.BaseStream.Read(data, 0, data.Length);
+                int n = input.Read(data, 0, data.Length);
                 session.Feed(data, n);
             }
         }

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ScanHelper.Properties;
+
+namespace ScanHelper.Tests
+{
+    /// <summary>
+    /// FormMain created and shown as Program does, beside a scanner stand-in on 127.0.0.1. The
+    /// message boxes that jobs end in are closed (answered from Answers when it holds one) and
+    /// their text is kept in Messages.
+    /// </summary>
+    internal sealed class MainFormHarness : IDisposable
+    {
+        public readonly FormMain Form;
+        public readonly List<string> Messages = new List<string>();
+        public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        readonly Process sim;
+        readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+
+        public MainFormHarness(string model, string simArgs = "")
+        {
+            Settings.Default.LastConnectIP = "127.0.0.1";
+            Settings.Default.BroadcastIP = "127.0.0.1";
+            if (model != null)
+            {
+                sim = Process.Start(new ProcessStartInfo("mono", "ScannerSim.exe --model " + model + " " + simArgs)
+                    { UseShellExecute = false, RedirectStandardOutput = true });
+                sim.StandardOutput.ReadLine();
+            }
+            closer.Tick += CloseMessageBoxes;
+            closer.Start();
+            Form = new FormMain();
+            Form.Show();
+            Pump(300);
+        }
+
+        void CloseMessageBoxes(object sender, EventArgs e)
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+            {
+                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                if (Answers.Count > 0)
+                    box.DialogResult = Answers.Dequeue();
+                else
+                    box.Close();
+            }
+        }
+
+        /// <summary>Calls one of FormMain's own methods, a handler for example, by name.</summary>
+        public object Call(string method, params object[] args)
+        {
+            MethodInfo m = typeof(FormMain).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(x => x.Name == method && x.GetParameters().Length == args.Length);
+            object result = m.Invoke(Form, args);
+            Pump(50);
+            return result;
+        }
+
+        public void Click(string handler)
+        {
+            Call(handler, Form, EventArgs.Empty);
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(FormMain).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            } while (DateTime.Now < end);
+        }
+
+        /// <summary>Pumps until the condition holds, for at most ms milliseconds.</summary>
+        public bool WaitFor(Func<bool> condition, int ms = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!condition() && DateTime.Now < end)
+                Pump(50);
+            return condition();
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Pump(200);
+            closer.Stop();
+            if (sim != null && !sim.HasExited)
+                sim.Kill();
+        }
+    }
+}
