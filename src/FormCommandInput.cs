@@ -57,8 +57,8 @@ namespace ScanHelper
             this.cmb_CmdWnd_Cmd.DataSource = m_BS;
             this.Cmb_CmdFullTag.DataSource = m_BS;
             // The extended panel covers the plain controls and is shown only when the caller has
-            // set a caption starting with "Infoscan" before Load.
-            if (this.Text.StartsWith("Infoscan"))
+            // set the info-device caption ("…产品指令输入窗口") before Load.
+            if (this.Text.EndsWith("产品指令输入窗口"))
             {
                 this.panel_cmdinfo.Visible = true;
             }

@@ -40,8 +40,8 @@ namespace ScanHelper
             if (path.Length > 0)
             {
                 // The dialog opens in the folder of the last used file. Only the part before the
-                // last backslash is kept.
-                file_dialog.InitialDirectory = path.Substring(0, path.LastIndexOf('\\'));
+                // last directory separator is kept.
+                file_dialog.InitialDirectory = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar));
             }
             file_dialog.Filter = "配置文件|*.SUA";
             file_dialog.FilterIndex = 1;
@@ -115,7 +115,7 @@ namespace ScanHelper
             string path_folder = "Save";
             // The .SUH name follows the same pattern as the .SUA name. A second save in the same
             // minute overwrites the first, because FileMode.Create is used.
-            string path_file = "\\"+m_DeviceTypeInfo + "_" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + " " + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + ".SUH";
+            string path_file = Path.DirectorySeparatorChar + m_DeviceTypeInfo + "_" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Day.ToString() + " " + DateTime.Now.Hour.ToString() + "-" + DateTime.Now.Minute.ToString() + ".SUH";
             try
             {
                 if (!Directory.Exists(path_folder))
@@ -229,8 +229,8 @@ namespace ScanHelper
             var Path = Properties.Settings.Default.SetFileName;
             if (Path.Length > 0)
             {
-                file_dialog.InitialDirectory = Path.Substring(0, Path.LastIndexOf('\\'));
-                file_dialog.FileName = Path.Substring(Path.LastIndexOf('\\') + 1);
+                file_dialog.InitialDirectory = Path.Substring(0, Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+                file_dialog.FileName = Path.Substring(Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
             }
             file_dialog.Filter = "配置文件|*.SUA|所有文件|*.*";
             file_dialog.FilterIndex = 1;
@@ -246,10 +246,10 @@ namespace ScanHelper
                 }
 
                 var SetStr = System.Text.Encoding.UTF8.GetString(Setfile.ToArray());
-                // Splitting on both '\r' and '\n' with empty entries removed accepts both CRLF and
-                // LF files.
-                var Lines = SetStr.Split(Environment.NewLine.ToArray(), StringSplitOptions.RemoveEmptyEntries);
+                // Splitting on the whole newline keeps a CR inside a value (EDTSUF "\r") in its line.
+                var Lines = SetStr.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 m_SetInfo.Clear();
+                m_SetHon = "";
                 for (int i = 0; i < Lines.Length; i++)
                 {
                     // Lines of 8 to 20 characters are regular settings (a 6-character tag, 2
@@ -266,7 +266,7 @@ namespace ScanHelper
                     }
                 }
               
-                lab_setting_AllSetName.Text = file_dialog.FileName.Substring(file_dialog.FileName.LastIndexOf('\\') + 1);
+                lab_setting_AllSetName.Text = file_dialog.FileName.Substring(file_dialog.FileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                 if (m_SetInfo.Count > 0)
                 {
                     btn_Setting_AllSetDown.Enabled = true;
@@ -536,7 +536,7 @@ namespace ScanHelper
                     this.SaveComParas();
                 }
             }   //只发数据位、停止位
-            else if (SetEnable.Substring(0, 6) == "TRAD&S")
+            if (GoodCmd && SetEnable.Substring(0, 6) == "TRAD&S")
             {
                 if (serialPort1.Parity == Parity.None)
                 {
@@ -563,15 +563,20 @@ namespace ScanHelper
         {
             string SetStr;
             this.Startload(out SetStr);
-            // A cancelled dialog yields "NULL", which is under 100 characters. This check treats
-            // it, and any very short file, as nothing loaded.
-            if (SetStr.Length < 100) return false;
+            // A cancelled dialog yields "NULL": nothing loaded, no error. A file under 100
+            // characters counts as a failed load.
+            if (SetStr.Length < 100) return SetStr == "NULL";
             UseWaitCursor = true;
             this.Cursor = Cursors.WaitCursor;
             string str;
             // The device's current values are stored in the table first, so the file can be
             // compared against what the device holds now.
-            if (!this.SendnReceive("?", out str)) return false;          //读失败
+            if (!this.SendnReceive("?", out str))          //读失败
+            {
+                UseWaitCursor = false;
+                this.Cursor = Cursors.Default;
+                return false;
+            }
             DevAnswer[] replies = DevAnswer.Split(str);
             DataTable table = m_DevInfoDataSet.Tables["DevSettings"];
             foreach (var reply in replies)
@@ -582,7 +587,7 @@ namespace ScanHelper
             int AcitveNum=0;
             // Only file entries that the device accepted as good and whose value differs from the
             // "Current" column are added to listView1.
-            DevAnswer[] repliesconfigura = DevAnswer.Split(SetStr);
+            DevAnswer[] repliesconfigura = DevAnswer.Split(SetStr.TrimEnd());
             foreach (var reply in repliesconfigura)
             { 
                if (ComparenLoad(reply, table, "Current"))
@@ -666,8 +671,8 @@ namespace ScanHelper
             var Path = Properties.Settings.Default.SetFileName;
             if (Path.Length > 0)
             {
-                file_dialog.InitialDirectory = Path.Substring(0, Path.LastIndexOf('\\'));
-                file_dialog.FileName = Path.Substring(Path.LastIndexOf('\\') + 1);
+                file_dialog.InitialDirectory = Path.Substring(0, Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+                file_dialog.FileName = Path.Substring(Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
             }
             file_dialog.Filter = "配置文件|*.SUA|所有文件|*.*";
             file_dialog.FilterIndex = 1;
@@ -716,7 +721,7 @@ namespace ScanHelper
             String path = Properties.Settings.Default.SetFileName;
             if (path.Length > 0)
             {
-                file_dialog.InitialDirectory = path.Substring(0, path.LastIndexOf('\\'));
+                file_dialog.InitialDirectory = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar));
             }
             file_dialog.Filter = "配置文件|*.SUA";
             file_dialog.FilterIndex = 1;

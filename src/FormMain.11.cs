@@ -213,8 +213,7 @@ namespace ScanHelper
                 }
             }
 
-            // Only the first ten of the eleven read values are recorded in m_CmdInfo.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < command.Length; i++)
             {
                 m_CmdInfo.Add(command[i] + "s#" + commandValue[i]);
             }
@@ -224,7 +223,9 @@ namespace ScanHelper
             {
                 if (DevCommand.InfoAnsSplit(ans, out cmdOk, out actionType, out tbValue))
                 {
+                    sw_ImageWnd_WndSet.ValueChanged -= new EventHandler(sw_ImageWnd_WndSet_ValueChanged);
                     sw_ImageWnd_WndSet.Value = tbValue == "1" ? true : false;
+                    sw_ImageWnd_WndSet.ValueChanged += new EventHandler(sw_ImageWnd_WndSet_ValueChanged);
                 }
             }
             else
@@ -269,7 +270,7 @@ namespace ScanHelper
                 }
             }
 
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < command.Length; i++)
             {
                 m_CmdInfo.Add(command[i] + "s#" + commandValue[i]);
             }
@@ -279,7 +280,9 @@ namespace ScanHelper
             {
                 if (DevCommand.InfoAnsSplit(ans, out cmdOk, out actionType, out tbValue))
                 {
+                    sw_ImageWnd_WndSet.ValueChanged -= new EventHandler(sw_ImageWnd_WndSet_ValueChanged);
                     sw_ImageWnd_WndSet.Value = tbValue == "1" ? true : false;
+                    sw_ImageWnd_WndSet.ValueChanged += new EventHandler(sw_ImageWnd_WndSet_ValueChanged);
                 }
             }
             else
@@ -314,6 +317,7 @@ namespace ScanHelper
             }
 
             list_SetWnd_info.Items.Remove(lvi);
+            UpdataListNum();
             // count is the count before removal. The row now at the same index is selected, or the
             // previous one if the last row was removed. For example, with count 5 and index 4,
             // index 3 is selected.
@@ -357,7 +361,6 @@ namespace ScanHelper
                             upSuc = true;
                         }
                         upData = true;
-                        break;
                     }
                 }
                 list_SetWnd_info.Items.Clear();
@@ -629,7 +632,7 @@ namespace ScanHelper
         {
             if (list_SetWnd_info.Items.Count > 0)
             {
-                foreach (ListViewItem it in list_SetWnd_info.Items)
+                foreach (ListViewItem it in list_SetWnd_info.Items.Cast<ListViewItem>().ToArray())
                 {
                     if (it.SubItems[3].Text == "失败")
                     {
@@ -647,7 +650,7 @@ namespace ScanHelper
         {
             if (list_SetWnd_info.Items.Count > 0)
             {
-                foreach (ListViewItem it in list_SetWnd_info.Items)
+                foreach (ListViewItem it in list_SetWnd_info.Items.Cast<ListViewItem>().ToArray())
                 {
                     if (it.SubItems[3].Text == "成功")
                     {
@@ -667,7 +670,7 @@ namespace ScanHelper
             bool upSuc = false;
             if (list_SetWnd_info.Items.Count > 0)
             {
-                foreach (ListViewItem it in list_SetWnd_info.Items)
+                foreach (ListViewItem it in list_SetWnd_info.Items.Cast<ListViewItem>().ToArray())
                 {
                     if (it.SubItems[3].Text == "未发送")
                     {

@@ -37,7 +37,8 @@ namespace ScanHelper
 			nodename = "TagNode_" + str;
 			TreeNode tn;
 			tn = treeView1.Nodes[0].Nodes["Image"].Nodes[nodename];
-			if (!(tn == null)) {
+			// Nothing happens while the advanced tab is not shown (info devices in admin mode).
+			if (!(tn == null) && tabPageDecSettings.Parent != null) {
 				tabControl1.SelectTab("tabPageDecSettings");
 				treeView1.CollapseAll();
 				treeView1.SelectedNode = tn;
@@ -67,7 +68,7 @@ namespace ScanHelper
 				}
 			}
 			if (b == false) {
-				Addlist_Info("DECWDE", value, ((Control) lab_DataFormat_pre).Text + "开关");
+				Addlist_Info("DECWDE", value, "解码窗口开关");
 			}
 		}
 		private void pictureBox2_MouseUp(object sender, MouseEventArgs e)
@@ -322,6 +323,7 @@ namespace ScanHelper
         private void btn_ImageWnd_CANELDECWND_Click(object sender, EventArgs e)
         {
             ImagePage_UpdateInfo();
+            sw_ImageWnd_DECMOD_ValueChanged(null, null);
             btn_ImageWnd_ConfigDECWND.Enabled = false;
             btn_ImageWnd_CANELDECWND.Enabled = false;
             timer_ImageWnd_Twinkle.Stop();
@@ -669,11 +671,6 @@ private void CameraClose()//FV
         btn_ImageWnd_Infocamera.Enabled = true;
         sw_ImageWnd_Aim.Enabled = true;
         sw_ImageWnd_Led.Enabled = true;
-        // When no receive thread exists, the handlers are only attached again here. They were
-        // removed when the stream started.
-        pictureBox2.MouseDown += pictureBox2_MouseDown;
-        pictureBox2.MouseMove += pictureBox2_MouseMove;
-        pictureBox2.MouseUp += pictureBox2_MouseUp;
     }
 }
 #endregion
@@ -816,9 +813,8 @@ private void ImageAutoRec()//FV
 
                     DateTime now = System.DateTime.Now;
                     TimeSpan ts = now.Subtract(ImageStart);
-                    // This is shown as 10000 divided by the frame time in milliseconds. For
-                    // example, a frame that took 400 ms shows 25.0.
-                    this.BeginInvoke(SetInfo, new Object[] { (10000 / ts.TotalMilliseconds).ToString("f1") });
+                    // Frames per second: a frame that took 400 ms shows 2.5.
+                    this.BeginInvoke(SetInfo, new Object[] { (1000 / ts.TotalMilliseconds).ToString("f1") });
                     m_ImgBuffer = new MemoryStream();				//被插入的图像重新分配空间  
                     memstm.Position = 0;
                     memstm.CopyTo(m_ImgBuffer);						//注意memstm内置的是当前的位置 
@@ -880,6 +876,7 @@ private void ImageAutoRec()//FV
                     memstm = new MemoryStream();					//待更新图像数据的存储区空间更新 否则会造成重复叠加图片信息
 
                     ImageStart = System.DateTime.Now;				//刷新一个图片获取时间
+                    TimeErrorCnt = 10;
                     continue;
                 }
             }

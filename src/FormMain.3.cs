@@ -73,16 +73,15 @@ namespace ScanHelper
                         }
                         if (SendnReceive(cmd, ref m_ImgBuffer))
                         {
-                            // ShowImage is posted to the UI thread without waiting for it. The
-                            // Invoke below does wait, so the timer thread blocks until the status
-                            // text is set.
+                            // ShowImage is posted to the UI thread without waiting for it, as is
+                            // the time below: StopCamera holds the UI thread until this tick ends.
                             this.BeginInvoke(new MethodInvoker(ShowImage));
                         }
                     }
                     DateTime time2 = DateTime.Now;
                     TimeSpan timeSpan = time2.Subtract(time1);
                     SetTextDelegate d = new SetTextDelegate(SetMessage);
-                    this.Invoke(d, new object[] { timeSpan.TotalMilliseconds.ToString() + "ms" });
+                    this.BeginInvoke(d, new object[] { timeSpan.TotalMilliseconds.ToString() + "ms" });
                 }
                 else
                 {
@@ -101,7 +100,7 @@ namespace ScanHelper
                     TimeSpan timeSpan = time2.Subtract(time1);
 
                     SetTextDelegate d = new SetTextDelegate(SetMessage);
-                    this.Invoke(d, new object[] { timeSpan.TotalMilliseconds.ToString() + "ms" });
+                    this.BeginInvoke(d, new object[] { timeSpan.TotalMilliseconds.ToString() + "ms" });
                 }
 
                 m_MutexForCamera.ReleaseMutex();
@@ -164,7 +163,7 @@ namespace ScanHelper
             int index = -1;
             for (int i = 0; i < imageParas.Length; i++)
             {
-                if (tboxbtn.Name == imageParas[i])
+                if (tboxbtn.Name.TrimEnd('1') == imageParas[i])
                 {
                     index = i;
                     break;
@@ -215,7 +214,7 @@ namespace ScanHelper
             int index = -1;
             for (int i = 0; i < imageParas.Length; i++)
             {
-                if (tboxbtn.Name == imageParas[i])
+                if (tboxbtn.Name.TrimEnd('1') == imageParas[i])
                 {
                     index = i;
                     break;
@@ -646,10 +645,8 @@ namespace ScanHelper
             String fileName = Settings.Default.ImageFileName;
             if (fileName.Length > 0)
             {
-                // The stored name must contain a backslash, because the directory and file name
-                // are cut at its last occurrence.
-                fdlg.InitialDirectory = fileName.Substring(0, fileName.LastIndexOf('\\'));
-                fdlg.FileName = fileName.Substring(fileName.LastIndexOf('\\') + 1);
+                fdlg.InitialDirectory = Path.GetDirectoryName(fileName);
+                fdlg.FileName = Path.GetFileName(fileName);
             }
             fdlg.Filter = "位图文件|*.bmp|JPEG文件|*.jpg|TIFF文件|*.tif|所有文件|*.*";
             fdlg.FilterIndex = 4;
@@ -672,9 +669,9 @@ namespace ScanHelper
 
         private void ImagePage_SaveFile()
         {
-            // Saving writes the buffered bytes unchanged, not a re-encoded picture. The filter
-            // follows the decoded format; other formats leave the filter unset.
-            if (m_ImgBuffer.Length <= 0 || pictureBox1.Image == null)
+            // A picture from a file (Tag holds its format) is saved as the buffered bytes unchanged;
+            // an FV raw picture is saved as a BMP of what is shown. The filter follows the format.
+            if (pictureBox1.Image == null)
             {
                 MessageBox.Show("当前没有图片，无法保存", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -684,9 +681,9 @@ namespace ScanHelper
             String fileName = Settings.Default.ImageFileName;
             if (fileName.Length > 0)
             {
-                sdlg.InitialDirectory = fileName.Substring(0, fileName.LastIndexOf('\\'));
+                sdlg.InitialDirectory = Path.GetDirectoryName(fileName);
             }
-            System.Drawing.Imaging.ImageFormat imageFormat = pictureBox1.Image.RawFormat;
+            System.Drawing.Imaging.ImageFormat imageFormat = (ImageFormat)(pictureBox1.Image.Tag ?? pictureBox1.Image.RawFormat);
             if (imageFormat.Equals(System.Drawing.Imaging.ImageFormat.Bmp))
             {
                 sdlg.FilterIndex = 1;
@@ -707,7 +704,10 @@ namespace ScanHelper
             {
                 using (Stream s = sdlg.OpenFile())
                 {
-                    m_ImgBuffer.WriteTo(s);
+                    if (pictureBox1.Image.Tag != null)
+                        m_ImgBuffer.WriteTo(s);
+                    else
+                        pictureBox1.Image.Save(s, imageFormat);
                     s.Close();
                     Settings.Default.ImageFileName = sdlg.FileName;
                 }

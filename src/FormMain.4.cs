@@ -686,9 +686,8 @@ namespace ScanHelper
             serialPort1.BaudRate = Properties.Settings.Default.Com_BaudRate;
             serialPort1.DataBits = Properties.Settings.Default.Com_DataBits;
             serialPort1.Parity = (Parity)Properties.Settings.Default.Com_Parity;
-            // A saved stop-bits value below 1 is raised to 1, because SerialPort does not accept
-            // StopBits.None.
-            serialPort1.StopBits = (StopBits)(Properties.Settings.Default.Com_StopBits < 1 ? 1 : Properties.Settings.Default.Com_StopBits);
+            // SaveComParas stores StopBits less one, so the one is added back.
+            serialPort1.StopBits = (StopBits)(Properties.Settings.Default.Com_StopBits + 1);
             serialPort1.Handshake = (Handshake)Properties.Settings.Default.Com_FlowControl;
             Application.AddMessageFilter(this);
             // Network connections always use port 4096. Only the IP address comes from the

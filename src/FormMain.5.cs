@@ -252,6 +252,9 @@ namespace ScanHelper
             // Settings are saved before DisConnect, so a failure during disconnect cannot lose the
             // window preference.
             Properties.Settings.Default.CmdWndVisible = menuView_ShowCmdWnd.Checked;
+            // Mono does not close owned windows with their owner: the command window saves its history here.
+            if (menuView_ShowCmdWnd.Checked)
+                m_CmdWnd.Close();
             Properties.Settings.Default.Save();
             DisConnect();
 
@@ -426,9 +429,7 @@ namespace ScanHelper
                         return false;
                     }
                     m_IsInfoDevice = true;
-                    // This is an exact match, unlike the StartsWith checks elsewhere, so a name
-                    // such as "FS39A" takes the first branch.
-                    if (m_DeviceTypeInfo != "FS39" && m_DeviceTypeInfo != "FV")
+                    if (!m_DeviceTypeInfo.StartsWith("FS39") && !m_DeviceTypeInfo.StartsWith("FV"))
                     {
                         separator1.Visible = true;
                         sd_Seniorsetting_Output.Visible = true;
@@ -711,17 +712,21 @@ namespace ScanHelper
         }
 
 
+        /// <summary>
+        /// Progress and timing messages, in the status strip beside the connection state, so the
+        /// decoded text in tb_StatusBar_Input stays.
+        /// </summary>
         private void SetMessage(string value)
         {
-            tb_StatusBar_Input.Text = value;
+            toolStripStatusLabel3.Text = value;
         }
 
         /// <summary>
-        /// The live stream's frame rate, beside the connection state in the status bar.
+        /// The live stream's frame rate, at the end of the status strip.
         /// </summary>
         private void SetMessage2(string value)
         {
-            toolStripStatusLabel3.Text = value;
+            toolStripStatusLabel4.Text = value;
         }
 
         private void SetProgress(int value)

@@ -233,6 +233,7 @@ namespace ScanHelper
                     dr["Default"] = "";
                     dr["Values"] = "";
                     dr["New"] = "";
+                    dr["Active"] = false;
                 }
                 m_Connected = false;
                 ShowConnectionState(false);
@@ -526,6 +527,7 @@ namespace ScanHelper
                 serialPort1.StopBits = System.IO.Ports.StopBits.One;
                 serialPort1.Handshake = System.IO.Ports.Handshake.None;
 
+                m_ConnectType = 1;
                 int ret = Connect();
                 if (ret != 1)
                 {
@@ -997,7 +999,7 @@ namespace ScanHelper
                     return;
                 }
             }
-            Addlist_Info(tag, strcmd, lab_Trigger_PLT.Text, strcmd + "ms");
+            Addlist_Info(tag, strcmd, lab_MDE_TIT.Text, strcmd + "ms");
         }
 
         private void lab_IsShow_DoubleClick(object sender, EventArgs e)

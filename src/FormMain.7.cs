@@ -164,7 +164,7 @@ namespace ScanHelper
                     }
                 }
             }
-            else if (m_DeviceTypeInfo.StartsWith("FS39"))
+            else if (m_DeviceTypeInfo.StartsWith("FS39") || m_DeviceTypeInfo.StartsWith("FV"))
             {
                 // FS39 devices answer one tag per request, so the tags are read one at a time, and
                 // the first failed exchange stops the loop.
@@ -174,8 +174,8 @@ namespace ScanHelper
                 bool[] res = new bool[cmd.Length];
                 string[] val = new string[cmd.Length];
                 string[] tag = new string[cmd.Length];
-                // Only FS39 is handled among Info devices; other Info devices leave the check
-                // boxes unchanged.
+                // Only FS39 and FV are handled among Info devices; other Info devices leave the
+                // check boxes unchanged.
                 for (int i = 0; i < cmd.Length; i++)
                 {
                     if (SendnReceive("R", cmd[i], "", out recstr[i]))
@@ -550,10 +550,11 @@ namespace ScanHelper
         {
             string str = ((Control)sender).Name;
             // This relies on the link label name having a 13-character prefix; the rest must match
-            // a child node key under the first tree node, or nothing happens.
+            // a child node key under the first tree node, or nothing happens, as it does while
+            // the advanced tab is not shown (info devices).
             str = str.Substring(13);
             TreeNode tn = treeView1.Nodes[0].Nodes[str];
-            if (tn != null)
+            if (tn != null && tabPageDecSettings.Parent != null)
             {
                 tabControl1.SelectTab("tabPageDecSettings");
                 treeView1.CollapseAll();
@@ -583,9 +584,6 @@ namespace ScanHelper
             {
                 if (serialPort1.IsOpen)
                 {
-                    // serialPort1.Write(string) encodes with the port's own Encoding, while the
-                    // TCP branch uses m_Encoding, so non-ASCII trigger strings may differ between
-                    // the two links.
                     serialPort1.Write(cmd);
                 }
             }
@@ -593,7 +591,7 @@ namespace ScanHelper
             {
                 if (Tcpclient != null)
                 {
-                    Tcpclient.Send(m_Encoding.GetBytes(cmd));
+                    Tcpclient.Send(serialPort1.Encoding.GetBytes(cmd));
                 }
             }
         }
@@ -618,7 +616,7 @@ namespace ScanHelper
             {
                 if (Tcpclient != null)
                 {
-                    Tcpclient.Send(m_Encoding.GetBytes(cmd));
+                    Tcpclient.Send(serialPort1.Encoding.GetBytes(cmd));
                 }
             }
         }
@@ -655,10 +653,8 @@ namespace ScanHelper
             string filename = Properties.Settings.Default.DataFileName;
             if (filename.Length > 0)
             {
-                // The saved path is split at its last backslash; a stored name with no backslash
-                // would make LastIndexOf return -1 and Substring throw.
-                ofd.InitialDirectory = filename.Substring(0, filename.LastIndexOf('\\'));
-                ofd.FileName = filename.Substring(filename.LastIndexOf('\\') + 1);
+                ofd.InitialDirectory = Path.GetDirectoryName(filename);
+                ofd.FileName = Path.GetFileName(filename);
             }
             ofd.Filter = "文本文件|*.txt|所有文件|*.*";
             ofd.FilterIndex = 2;
@@ -687,7 +683,7 @@ namespace ScanHelper
             string filename = Properties.Settings.Default.DataFileName;
             if (filename.Length > 0)
             {
-                sfd.InitialDirectory = filename.Substring(0, filename.LastIndexOf('\\'));
+                sfd.InitialDirectory = Path.GetDirectoryName(filename);
             }
             sfd.Filter = "文本文件|*.txt";
             sfd.FilterIndex = 1;

@@ -908,8 +908,11 @@ namespace ScanHelper
         private void listView1_Leave(object sender, EventArgs e)
         {
             // Keeps the buttons enabled while focus moves to one of them, so clicking them still
-            // works after the list loses focus.
-            if (!(bt_SettingsWnd_GoTo.Focused || bt_SettingsWnd_Delete.Focused || bt_SettingsWnd_Up.Focused || bt_SettingsWnd_Down.Focused))
+            // works after the list loses focus. Under Mono the clicked button is already the form's
+            // ActiveControl, but not yet Focused, when Leave is raised.
+            Control next = ActiveControl;
+            if (!(bt_SettingsWnd_GoTo.Focused || bt_SettingsWnd_Delete.Focused || bt_SettingsWnd_Up.Focused || bt_SettingsWnd_Down.Focused
+                || next == bt_SettingsWnd_GoTo || next == bt_SettingsWnd_Delete || next == bt_SettingsWnd_Up || next == bt_SettingsWnd_Down))
             {
                 bt_SettingsWnd_GoTo.Enabled = false;
                 bt_SettingsWnd_Delete.Enabled = false;
@@ -941,7 +944,8 @@ namespace ScanHelper
                 ctrl.Focus();
                 return;
             }
-            // The main-tag node is found from the first three characters of the FullTag.
+            // The main-tag node is found from the first three characters of the FullTag, or from
+            // MergeIntoTag for a merged row, as FillCmdTag names the nodes.
             string mainTag = "TagNode_" + listViewItem.Name.Substring(0, 3);
             string group = "";
             DataTable devSettings = m_DevInfoDataSet.Tables["DevSettings"];
@@ -949,6 +953,10 @@ namespace ScanHelper
             DataRow[] dataRows = devSettings.Select(findExpression);
             if (dataRows.Count() > 0)
             {
+                if (!dataRows[0].IsNull("MergeIntoTag"))
+                {
+                    mainTag = "TagNode_" + (string)dataRows[0]["MergeIntoTag"];
+                }
                 if (!dataRows[0].IsNull("Group"))
                 {
                     group = (string)dataRows[0]["Group"];

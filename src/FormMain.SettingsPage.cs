@@ -698,7 +698,7 @@ namespace ScanHelper
             string str_intstr = tb_DataFormat_Setloca.Text;
             int posVal1;
             // Accepts either a single integer or integers joined by ';'.
-            if (Regex.IsMatch(str_intstr, "\\d+(;\\d+)+") == false && int.TryParse(str_intstr, out posVal1) == false)
+            if (Regex.IsMatch(str_intstr, "^\\d+(;\\d+)+$") == false && int.TryParse(str_intstr, out posVal1) == false)
             {
                 tb_StatusBar_Input.Text = ("请以正确的格式输入");
                 return;

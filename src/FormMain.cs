@@ -306,7 +306,7 @@ namespace ScanHelper
 							return ReceiveTcpAnswer(new string[] { endTag }, "", out strAnswer);
 						// A classic answer, such as the whole "?" list, may take several reads.
 						string part;
-						while (ReceiveTcpAnswer(new string[] { endTag }, "Honeywell", out part))
+						while (ReceiveAnswerStr(endTag, out part))
 						{
 							strAnswer += part;
 							if (strAnswer.EndsWith(endTag))
@@ -835,7 +835,9 @@ namespace ScanHelper
 					else
 						tb_StatusBar_Input.Text = "";
 				}
-				pictureBox1.Image = bitmap;
+				// Mono's libgdiplus paints no 24-bit bitmap at its own size, so a 32-bit copy is
+				// shown; its Tag keeps the format of the file in m_ImgBuffer for saving.
+				pictureBox1.Image = new Bitmap(bitmap) { Tag = bitmap.RawFormat };
 				// Layout is redone only when the image size changes, which keeps the zoom and
 				// scroll position between same-size frames.
 				if (pictureBox1.Image.Size != pre_size)

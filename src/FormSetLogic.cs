@@ -475,15 +475,10 @@ namespace ScanHelper
         private bool CmdToTreeNode(char LogicType, TreeNode PaNode)
         {
             //防止逻辑指令有误导致无限循环
-            if (PaNode==null)
+            if(m_index++ > 40)
             {
-                // The guard counts only when PaNode is null, so it bounds calls on a missing
-                // parent, not the depth of the recursion.
-                if(m_index++ > 40)
-                {
-                    m_index = 0;
-                    return false;
-                }
+                m_index = 0;
+                return false;
             }
 
             // Digits 0-7 are direct inputs; 6 and 7 are the two string inputs, and their text is
@@ -1386,7 +1381,7 @@ namespace ScanHelper
         /// <param name="e"></param>
         private void Menu_File_Exit_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         /// <summary>
@@ -1497,11 +1492,10 @@ namespace ScanHelper
                     // caller.
                     byte[] datain = new byte[512];
                     int num = Input.Read(datain, 0, (int)(Input.Length));
-                    // After this message the read still goes on, and a bad body then fails in
-                    // FromBase64String.
                     if (num < 10 || num > datain.Length)
                     {
                         MessageBox.Show("逻辑代码配置文件读取失败！");
+                        return;
                     }
                     Input.Close();
                     byte[] data2 = Convert.FromBase64String(System.Text.Encoding.ASCII.GetString(datain, 0, num));
@@ -1996,7 +1990,7 @@ namespace ScanHelper
                 
                 tree_Logic.ExpandAll();
 
-                string tempLogic=treeToLogic();
+                string tempLogic = m_index > 36 ? string.Empty : treeToLogic();
                 Tstatue_LogicCmd.Text = m_Cmd = (tempLogic == string.Empty ? "L00P00E00O00R00000000" : tempLogic);
                 return true;
             }
@@ -2012,10 +2006,10 @@ namespace ScanHelper
                 //防止逻辑指令有误导致无限循环
                 if (++m_index > 36)
                 {
-                    MessageBox.Show("自定义逻辑复杂度超过上限，无效！");
+                    if (m_index == 37)
+                        MessageBox.Show("自定义逻辑复杂度超过上限，无效！");
                     tree_Logic.Nodes.Clear();
                     CreateRoot("Logic", "逻辑");
-                    m_index = 0;
                     return null;
                 }
                 Connector ConnTo = null;
@@ -2364,11 +2358,10 @@ namespace ScanHelper
                 {
                     Value = "Error!";
                 }
-                string cTemp = Value;
+                string cTemp = Value.Length > 8 ? Value.Substring(0, 8) : Value;
                 string dTemp = string.Empty;
                 // Pads on the left with 0x7F up to 8 characters, so "100" becomes five 0x7F
-                // followed by "100". Longer values are not cut, and that shifts every later
-                // 8-character slot.
+                // followed by "100"; longer values are cut to 8.
                 for (int j = 0; j < 8 - cTemp.Length; j++)
                 {
                     dTemp += "\x7F";
@@ -2414,7 +2407,7 @@ namespace ScanHelper
                     if (!IsVaildNode(node))
                     {
                         m_nodenum = 0;
-                        return m_nodenum;
+                        return -1;
                     }
                 }
 

@@ -129,7 +129,7 @@ namespace ScannerSim
             Device d = dev.Model == "Control" ? dev.Child : dev;
             string text = Text(0, buf.Count);
             string[] starts = { d.Get("INSTRI"), "TON" }, stops = { d.Get("INSUTR"), "TOFF" };
-            string hit = starts.Concat(stops).FirstOrDefault(s => s != "" && text.StartsWith(s));
+            string hit = starts.Concat(stops).FirstOrDefault(s => s != "" && text.StartsWith(s, StringComparison.Ordinal));
             if (hit != null)
             {
                 buf.RemoveRange(0, hit.Length);
@@ -139,7 +139,7 @@ namespace ScannerSim
                 }
                 return true;
             }
-            return !starts.Concat(stops).Any(s => s.StartsWith(text)) && Drop();
+            return !starts.Concat(stops).Any(s => s.StartsWith(text, StringComparison.Ordinal)) && Drop();
         }
 
         bool Drop()
