@@ -21,6 +21,18 @@ namespace ScannerSim
         {
             return op == '?' ? Current : op == '^' ? Default : Values;
         }
+
+        // Classic frames carry Block values as hex digits ("0D" for CR), as the item pages take them.
+        public string ClassicField(char op)
+        {
+            string v = Field(op);
+            return Type == "Block" && op != '*' ? string.Concat(v.Select(c => ((int)c).ToString("X2"))) : v;
+        }
+
+        public static string FromHex(string hex)
+        {
+            return new string(Enumerable.Range(0, hex.Length / 2).Select(i => (char)Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray());
+        }
     }
 
     internal class Device
@@ -46,7 +58,7 @@ namespace ScannerSim
                 var s = new Setting { Tag = (string)e.Attribute("Tag"), Group = (string)e.Attribute("Group"), Type = (string)e.Attribute("Type"), Values = (string)e.Attribute("Values") ?? "", Default = (string)e.Attribute("Default") ?? "" };
                 if (s.Type == "Block")
                 {
-                    s.Default = new string(Enumerable.Range(0, s.Default.Length / 2).Select(i => (char)Convert.ToByte(s.Default.Substring(2 * i, 2), 16)).ToArray());
+                    s.Default = Setting.FromHex(s.Default);
                 }
                 s.Current = s.Default;
                 Settings[(string)e.Attribute("FullTag")] = s;

@@ -275,19 +275,29 @@ namespace ScannerSim
         {
             if (item.Length == 1 && "?^*".Contains(item))
             {
-                return string.Join(";", d.Settings.Where(s => s.Value.Type != "Command").Select(s => s.Key + s.Value.Field(item[0]) + "\x06"));
+                return string.Join(";", d.Settings.Where(s => s.Value.Type != "Command").Select(s => s.Key + s.Value.ClassicField(item[0]) + "\x06"));
             }
             string tag = item.Substring(0, Math.Min(6, item.Length));
             if (item.Length == 7 && "?^*".IndexOf(item[6]) >= 0)
             {
                 Setting s;
-                return d.Settings.TryGetValue(tag, out s) ? tag + s.Field(item[6]) + "\x06" : tag + "\x05";
+                return d.Settings.TryGetValue(tag, out s) ? tag + s.ClassicField(item[6]) + "\x06" : tag + "\x05";
             }
             if (item == "REVINF")
             {
                 return d.RevInfo() + "REVINF\x06";
             }
-            return item + d.Set(tag, item.Substring(tag.Length));
+            string value = item.Substring(tag.Length);
+            Setting block;
+            if (d.Settings.TryGetValue(tag, out block) && block.Type == "Block")
+            {
+                if (!Regex.IsMatch(value, "^([0-9A-Fa-f]{2})*$"))
+                {
+                    return item + "\x15";
+                }
+                value = Setting.FromHex(value);
+            }
+            return item + d.Set(tag, value);
         }
 
         void Trigger()

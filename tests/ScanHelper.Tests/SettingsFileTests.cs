@@ -106,7 +106,7 @@ namespace ScanHelper.Tests
                 string[] lines = File.ReadAllText(Path.Combine(dir, "a.SUA")).Split('\n');
                 Assert.Equal("FS56", lines[0]);
                 Assert.Contains("DUIBEEs#1", lines);
-                Assert.Contains(lines, l => l.StartsWith("ALLENA1;") && l.EndsWith(";EDTSUF\r;EDTREN0;EDTRTA;EDTRPO;EDTENT0"));
+                Assert.Contains(lines, l => l.StartsWith("ALLENA1;") && l.EndsWith(";EDTSUF0D;EDTREN0;EDTRTA;EDTRPO;EDTENT0"));
 
                 Send(h, "M", "DUIBEE", "0");
                 Send(h, "M", "TRIVTT", "250");
