@@ -890,7 +890,7 @@ namespace ScanHelper
             // The width of the layout follows the tree depth, with at least 4 columns so the
             // outputs never overlap the input.
             int LogicDepth = 4;
-            if (m_LevelDepth > 2)
+            if (m_LevelDepth > 4)
             {
                 LogicDepth = m_LevelDepth;
 

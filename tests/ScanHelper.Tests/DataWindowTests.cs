@@ -107,34 +107,6 @@ namespace ScanHelper.Tests
             }
         }
 
-        /// <summary>Answers the next file dialog with path (cancels it if it stays open), keeping the folder it offered.</summary>
-        static void AnswerFileDialog(string path, Action<string> offered)
-        {
-            var timer = new Timer { Interval = 100 };
-            bool answered = false;
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                if (box == null)
-                {
-                    if (answered)
-                        timer.Stop();
-                    return;
-                }
-                if (answered)
-                {
-                    box.Close();
-                    return;
-                }
-                answered = true;
-                var dialog = Field<FileDialog>(box, "owner");
-                offered(dialog.InitialDirectory);
-                Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Field<Button>(dialog, "openSaveButton").PerformClick();
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void CapturedDataIsSavedAndOpenedMoreThanOnce()
         {
@@ -149,7 +121,7 @@ namespace ScanHelper.Tests
                 string offered = null;
                 foreach (string name in new[] { "a.txt", "b.txt" })
                 {
-                    AnswerFileDialog(Path.Combine(dir, name), d => offered = d);
+                    MainFormHarness.AnswerFileDialog(Path.Combine(dir, name), d => offered = d);
                     h.Click("menuFile_Save_Click");
                 }
                 Assert.Equal(dir, offered);
@@ -159,7 +131,7 @@ namespace ScanHelper.Tests
                 foreach (string name in new[] { "c.txt", "a.txt" })
                 {
                     h.Click("toolStripButton1_Click");
-                    AnswerFileDialog(Path.Combine(dir, name), d => offered = d);
+                    MainFormHarness.AnswerFileDialog(Path.Combine(dir, name), d => offered = d);
                     h.Click("menuFile_Open_Click");
                 }
                 Assert.Equal(Code + "\r", Shown(h));

@@ -56,22 +56,6 @@ namespace ScanHelper.Tests
             Raise("OnMouseUp").Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0) });
         }
 
-        /// <summary>Fills the next open/save dialog's file name with path and confirms it.</summary>
-        static void AnswerFileDialog(string path)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (dlg == null)
-                    return;
-                t.Stop();
-                dlg.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
-                dlg.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-            };
-            t.Start();
-        }
-
         static Color OnScreen(Control c, int x, int y)
         {
             using (var b = new Bitmap(1, 1))
@@ -182,25 +166,25 @@ namespace ScanHelper.Tests
                 ScanHelper.Properties.Settings.Default.ImageFileName = Path.Combine(dir, "none.jpg");
                 h.Click("btn_ImageWnd_Infocamera_Click");
                 long shipped = h.Get<MemoryStream>("m_ImgBuffer").Length;
-                AnswerFileDialog(jpg);
+                MainFormHarness.AnswerFileDialog(jpg);
                 h.Click("menuFile_Save_Click");
                 Assert.Equal(shipped, new FileInfo(jpg).Length);
 
                 h.Click("menuEdit_Clear_Click");
                 Assert.Null(h.Get<PictureBox>("pictureBox1").Image);
-                AnswerFileDialog(jpg);
+                MainFormHarness.AnswerFileDialog(jpg);
                 h.Click("menuFile_Open_Click");
                 Assert.Equal(Code, Text(h, "tb_StatusBar_Input"));
 
                 h.Click("btn_ImageWnd_LIMget_Click");
                 Assert.Equal("1280×1024", Text(h, "lb_ImgWnd_ImgSize"));
                 Assert.Equal("1310720", Text(h, "lb_ImgWnd_ByteCount"));
-                AnswerFileDialog(bmp);
+                MainFormHarness.AnswerFileDialog(bmp);
                 h.Click("menuFile_Save_Click");
                 using (var saved = new Bitmap(bmp))
                     Assert.Equal(System.Drawing.Imaging.ImageFormat.Bmp, saved.RawFormat);
 
-                AnswerFileDialog(bmp);
+                MainFormHarness.AnswerFileDialog(bmp);
                 h.Click("menuFile_Open_Click");
                 Assert.Equal(Code, Text(h, "tb_StatusBar_Input"));
                 Assert.Empty(h.Messages);

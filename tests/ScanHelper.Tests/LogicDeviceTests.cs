@@ -1,190 +1,205 @@
-#if LOGIC_SCRATCH
+// The logic editor opened from the main window against the scanner stand-in (FV, control box).
 using System;
+using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Netron.GraphLib;
 using Netron.GraphLib.UI;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace ScanHelper.Tests
 {
     public class LogicDeviceTests
     {
-        class Log { public void WriteLine(string s) { System.IO.File.AppendAllText("/tmp/logic/explore.log", s + "\n"); } }
-        readonly Log o = new Log();
+        private const string EmptyLogic = "L00P00E00O00R00000000";
+        // a = delay 500 ms (input 1) drives exec port 2, b = AND(input 2, input 3) drives output 1.
+        private const string TwoGates = "L0230P041$23E012O011R02ab0001\x7f\x7f\x7f\x7f\x7f" + "50000";
 
         [Fact]
-        public void Explore()
+        public void EditorOpensAndClosesFromTheMenuAndTheButton()
         {
-            using (var h = new MainFormHarness("Control"))
+            using (var h = new MainFormHarness("FV"))
             {
-                h.Click("btn_LoadLastConnect_Click");
-                h.Click("btn_ConnectByTcp_Click");
-                o.WriteLine("conn " + h.Get<bool>("m_Connected") + " " + h.Get<string>("m_DeviceTypeInfo"));
                 ToolStripMenuItem menu = h.Get<ToolStripMenuItem>("MenuTool_LogicSet");
-                o.WriteLine("menu enabled " + menu.Enabled);
+                Button button = h.Get<Button>("btn_NewLogic");
+                FormSetLogic f = Open(h);
+                Assert.True(f.Visible && menu.Checked && !button.Enabled);
+                Assert.Equal("FV", F<string>(f, "m_DeviceTypeInfo"));
                 menu.PerformClick();
-                h.Pump(200);
-                FormSetLogic f = h.Get<FormSetLogic>("m_LogicWnd");
-                o.WriteLine("wnd " + (f != null) + " " + f.Visible + " " + f.Text);
-                F<ToolStripButton>(f, "logic_not").PerformClick();
-                GraphControl g = F<GraphControl>(f, "graphControl");
-                g.GetShapeByLabel("非").X = 300;
-                g.AddConnection(Pin(g, "非", "Left_Not"), Pin(g, "输入", "Input_2"));
-                g.AddConnection(Pin(g, "非", "Right_Not"), Pin(g, "输出", "Left_O1"));
-                F<ToolStripMenuItem>(f, "Menu_Build_LogicCmd").PerformClick();
-                o.WriteLine("cmd " + f.m_Cmd);
-                h.Answers.Enqueue(DialogResult.OK);
-                DateTime t = DateTime.Now;
-                F<ToolStripMenuItem>(f, "Menu_Build_Send").PerformClick();
-                o.WriteLine("send took " + (DateTime.Now - t).TotalMilliseconds);
-                h.Pump(300);
-                foreach (string m in h.Messages) o.WriteLine("msg " + m);
-                h.Messages.Clear();
-                F<ToolStripMenuItem>(f, "Menu_Edit_Delete").PerformClick();
-                h.Answers.Enqueue(DialogResult.OK);
-                F<ToolStripMenuItem>(f, "Menu_Build_Query").PerformClick();
-                h.Pump(300);
-                foreach (string m in h.Messages) o.WriteLine("msg " + m);
-                o.WriteLine("shapes " + g.Shapes.Count + " conns " + g.Connections.Count + " cmd " + f.m_Cmd);
-                o.WriteLine("connected " + h.Get<bool>("m_Connected"));
-                menu.PerformClick();
-                h.Pump(200);
-                o.WriteLine("closed " + f.IsDisposed + " " + menu.Checked);
+                h.Pump(100);
+                Assert.True(f.IsDisposed && !menu.Checked && button.Enabled);
+
+                button.PerformClick();
+                f = h.Get<FormSetLogic>("m_LogicWnd");
+                Assert.True(f.Visible && menu.Checked && !button.Enabled);
+                Menu(h, f, "Menu_File_Exit");
+                Assert.True(f.IsDisposed && !menu.Checked && button.Enabled);
             }
         }
 
         [Fact]
-        public void Explore2()
+        public void DiagramIsCompiledCopiedSavedAndOpenedMoreThanOnce()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "logic-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (var h = new MainFormHarness("FV"))
+            {
+                FormSetLogic f = Open(h);
+                GraphControl g = DrawTwoGates(h, f);
+                Menu(h, f, "Menu_Edit_Copyedit");
+                Assert.Equal(TwoGates, Clipboard.GetText());
+                for (int i = 0; i < 2; i++)
+                {
+                    string path = Path.Combine(dir, i + ".LOG");
+                    h.Answers.Enqueue(DialogResult.OK);
+                    MainFormHarness.AnswerFileDialog(path);
+                    Menu(h, f, "Menu_File_Save");
+                    Menu(h, f, "Menu_Edit_Delete");
+                    h.Answers.Enqueue(DialogResult.OK);
+                    MainFormHarness.AnswerFileDialog(path);
+                    Menu(h, f, "Menu_File_Open");
+                    Assert.Equal(5, g.Connections.Count);
+                    Menu(h, f, "Menu_Build_LogicCmd");
+                    Assert.Equal(TwoGates, f.m_Cmd);
+                }
+            }
+            Directory.Delete(dir, true);
+        }
+
+        [Theory]
+        [InlineData("FV")]
+        [InlineData("Control")]
+        public void DiagramIsWrittenToTheDeviceAndReadBack(string model)
+        {
+            using (var h = new MainFormHarness(model))
+            {
+                FormSetLogic f = Open(h);
+                GraphControl g = DrawTwoGates(h, f);
+                Socket link = h.Get<Socket>("Tcpclient");
+                h.Answers.Enqueue(DialogResult.OK);
+                Menu(h, f, "Menu_Build_Send");
+                Assert.Equal("逻辑指令下载成功！", h.Messages.Last());
+                // The control box is reconnected after the write (new search, new connection).
+                Assert.Equal(model == "Control", h.Get<Socket>("Tcpclient") != link);
+
+                Menu(h, f, "Menu_Edit_Delete");
+                h.Answers.Enqueue(DialogResult.OK);
+                Menu(h, f, "Menu_Build_Query");
+                Assert.Equal(TwoGates, f.m_Cmd);
+                Assert.Equal(5, g.Connections.Count);
+            }
+        }
+
+        [Fact]
+        public void MistakesAreRefusedWithAMessage()
         {
             using (var h = new MainFormHarness("FV"))
             {
-                var dlg = new System.Collections.Generic.Queue<string>();
-                var t = new Timer { Interval = 100 };
-                t.Tick += (s, e) =>
+                FormSetLogic f = Open(h);
+                // An OR gate with no inputs beside two good gates: nothing half-built is kept.
+                GraphControl g = DrawTwoGates(h, f);
+                Tool(f, "logic_or");
+                g.AddConnection(Pin(g, "或", "Right_Or"), Pin(g, "输出", "Left_O0"));
+                Menu(h, f, "Menu_Build_LogicCmd");
+                Assert.Equal(new[] { "逻辑指令生成失败，目前默认为空逻辑指令！" }, h.Messages);
+                Assert.Equal(EmptyLogic, f.m_Cmd);
+
+                // Six AND gates, each feeding both inputs of the one before: too complex, said once.
+                Menu(h, f, "Menu_Edit_Delete");
+                h.Messages.Clear();
+                Tool(f, "logic_input");
+                Tool(f, "logic_output");
+                Connector[] pins = { Pin(g, "输出", "Left_O0") };
+                for (int i = 0; i < 6; i++)
                 {
-                    foreach (Form d in Application.OpenForms) if (d.GetType().Name == "DialogForm" && d.Visible && dlg.Count > 0)
-                    {
-                        object fd = FB(d, "owner");
-                        ((ComboBox)FB(fd, "fileNameComboBox")).Text = dlg.Dequeue();
-                        ((Button)FB(fd, "openSaveButton")).PerformClick();
-                        break;
-                    }
-                };
-                t.Start();
-                h.Click("btn_LoadLastConnect_Click");
-                h.Click("btn_ConnectByTcp_Click");
-                o.WriteLine("conn " + h.Get<bool>("m_Connected") + " " + h.Get<string>("m_DeviceTypeInfo"));
-                var btn = h.Get<Control>("btn_NewLogic");
-                o.WriteLine("btn enabled " + btn.Enabled + " " + btn.Parent.Enabled);
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(btn, new object[] { EventArgs.Empty });
-                h.Pump(200);
-                FormSetLogic f = h.Get<FormSetLogic>("m_LogicWnd");
-                o.WriteLine("wnd " + (f != null) + " " + (f != null && f.Visible));
-                GraphControl g = F<GraphControl>(f, "graphControl");
-                F<ToolStripButton>(f, "logic_and").PerformClick();
-                F<ToolStripButton>(f, "Logic_Time").PerformClick();
-                g.GetShapeByLabel("与").X = 300;
-                g.GetShapeByLabel("延时(ms)").Y = 300;
+                    Tool(f, "logic_and");
+                    Shape gate = g.Shapes.Cast<Shape>().Last();
+                    foreach (Connector c in pins)
+                        g.AddConnection(c, gate.Connectors[2]);
+                    pins = new[] { gate.Connectors[0], gate.Connectors[1] };
+                }
+                foreach (Connector c in pins)
+                    g.AddConnection(c, Pin(g, "输入", "Input_0"));
+                Menu(h, f, "Menu_Build_LogicCmd");
+                Assert.Equal(new[] { "自定义逻辑复杂度超过上限，无效！" }, h.Messages);
+                Assert.Equal(EmptyLogic, f.m_Cmd);
+
+                // A delay of more than 8 characters keeps its 8-character slot.
+                Menu(h, f, "Menu_Edit_Delete");
+                DrawTwoGates(h, f);
                 g.GetShapeByLabel("延时(ms)").Value = "123456789";
-                g.AddConnection(Pin(g, "与", "Left_And1"), Pin(g, "输入", "Input_2"));
-                g.AddConnection(Pin(g, "与", "Left_And2"), Pin(g, "输入", "Input_3"));
-                g.AddConnection(Pin(g, "与", "Right_And"), Pin(g, "输出", "Left_O1"));
-                g.AddConnection(Pin(g, "延时(ms)", "Left_Dff"), Pin(g, "输入", "Input_1"));
-                g.AddConnection(Pin(g, "延时(ms)", "Right_Dff"), Pin(g, "执行", "Left_E2"));
-                F<ToolStripMenuItem>(f, "Menu_Build_LogicCmd").PerformClick();
-                o.WriteLine("cmd " + f.m_Cmd.Replace("\x7f", "~"));
-                string c1 = f.m_Cmd;
-                F<ToolStripMenuItem>(f, "Menu_Edit_Copyedit").PerformClick();
-                o.WriteLine("clip " + Clipboard.GetText());
-                for (int k = 0; k < 2; k++)
-                {
-                    string path = "/tmp/logic/files/x" + k + ".LOG";
-                    System.IO.Directory.CreateDirectory("/tmp/logic/files");
-                    dlg.Enqueue(path);
-                    h.Answers.Enqueue(DialogResult.OK);
-                    F<ToolStripMenuItem>(f, "Menu_File_Save").PerformClick();
-                    h.Pump(200);
-                    o.WriteLine("saved " + System.IO.File.Exists(path) + " setting " + ScanHelper.Properties.Settings.Default.LogicFileName);
-                    F<ToolStripMenuItem>(f, "Menu_Edit_Delete").PerformClick();
-                    dlg.Enqueue(path);
-                    h.Answers.Enqueue(DialogResult.OK);
-                    F<ToolStripMenuItem>(f, "Menu_File_Open").PerformClick();
-                    h.Pump(200);
-                    o.WriteLine("opened shapes " + g.Shapes.Count + " conns " + g.Connections.Count + " cmd " + f.m_Cmd.Replace("\x7f", "~"));
-                }
-                h.Answers.Enqueue(DialogResult.OK);
-                F<ToolStripMenuItem>(f, "Menu_Build_Send").PerformClick();
-                h.Answers.Enqueue(DialogResult.OK);
-                F<ToolStripMenuItem>(f, "Menu_Build_Query").PerformClick();
-                o.WriteLine("after query shapes " + g.Shapes.Count + " conns " + g.Connections.Count + " cmd " + f.m_Cmd.Replace("\x7f", "~"));
-                foreach (string m in h.Messages) o.WriteLine("msg " + m.Replace("\x7f", "~"));
-                F<ToolStripMenuItem>(f, "Menu_File_Exit").PerformClick();
-                h.Pump(300);
-                o.WriteLine("after exit " + f.IsDisposed + " " + f.Visible + " btn " + btn.Enabled);
-                t.Stop();
-            }
-        }
+                Menu(h, f, "Menu_Build_LogicCmd");
+                Assert.Equal("L0230P041$23E012O011R02ab0001" + "12345678" + "00", f.m_Cmd);
 
-        [Fact]
-        public void Explore3()
-        {
-            using (var h = new MainFormHarness("FV"))
-            using (FormSetLogic f = new FormSetLogic("L00P00E00O00R00000000", "FV"))
-            {
-                f.Show();
-                GraphControl g = F<GraphControl>(f, "graphControl");
-                F<ToolStripButton>(f, "logic_not").PerformClick();
-                F<ToolStripButton>(f, "logic_and").PerformClick();
-                g.AddConnection(Pin(g, "非", "Left_Not"), Pin(g, "输入", "Input_2"));
-                g.AddConnection(Pin(g, "非", "Right_Not"), Pin(g, "执行", "Left_E1"));
-                Shape prev = g.GetShapeByLabel("与");
-                g.AddConnection(Pin(g, "与", "Right_And"), Pin(g, "输出", "Left_O1"));
-                for (int k = 0; k < 5; k++)
-                {
-                    F<ToolStripButton>(f, "logic_and").PerformClick();
-                    Shape next = g.Shapes.Cast<Shape>().Last();
-                    foreach (Connector c in prev.Connectors) if (c.Name.StartsWith("Left")) g.AddConnection(c, next.Connectors[next.Connectors.Count - 1]);
-                    prev = next;
-                }
-                foreach (Connector c in prev.Connectors) if (c.Name.StartsWith("Left")) g.AddConnection(c, Pin(g, "输入", "Input_0"));
-                DateTime t0 = DateTime.Now;
-                F<ToolStripMenuItem>(f, "Menu_Build_LogicCmd").PerformClick();
-                h.Pump(300);
-                o.WriteLine("loop: msgs " + h.Messages.Count + " " + (h.Messages.Count > 0 ? h.Messages[0] : "") + " cmd " + f.m_Cmd + " took " + (DateTime.Now - t0).TotalMilliseconds);
+                // A damaged file is reported once and leaves the logic as it was.
+                string path = Path.GetTempFileName();
+                File.WriteAllText(path, "QUJD");
                 h.Messages.Clear();
-                Pin(g, "与", "Left_And1").Connections.Cast<Connection>().ToList().ForEach(c => c.Remove());
-                Pin(g, "与", "Left_And2").Connections.Cast<Connection>().ToList().ForEach(c => c.Remove());
-                F<ToolStripMenuItem>(f, "Menu_Build_LogicCmd").PerformClick();
-                h.Pump(300);
-                o.WriteLine("unconnected: msgs " + string.Join("|", h.Messages) + " cmd " + f.m_Cmd);
+                MainFormHarness.AnswerFileDialog(path);
+                Menu(h, f, "Menu_File_Open");
+                File.Delete(path);
+                Assert.Equal(new[] { "逻辑代码配置文件读取失败！" }, h.Messages);
+                Assert.Equal("L0230P041$23E012O011R02ab0001" + "12345678" + "00", f.m_Cmd);
             }
         }
 
-        static object FB(object o, string name)
+        // Connects over TCP and opens the editor from 工具 › 自定义逻辑.
+        private static FormSetLogic Open(MainFormHarness h)
         {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            h.Click("btn_LoadLastConnect_Click");
+            h.Click("btn_ConnectByTcp_Click");
+            h.Get<ToolStripMenuItem>("MenuTool_LogicSet").PerformClick();
+            h.Pump(100);
+            return h.Get<FormSetLogic>("m_LogicWnd");
+        }
+
+        private static GraphControl DrawTwoGates(MainFormHarness h, FormSetLogic f)
+        {
+            GraphControl g = F<GraphControl>(f, "graphControl");
+            Tool(f, "logic_input");
+            Tool(f, "logic_output");
+            Tool(f, "logic_exec");
+            Tool(f, "logic_and");
+            Tool(f, "Logic_Time");
+            g.GetShapeByLabel("与").X = 300;
+            g.GetShapeByLabel("延时(ms)").Y = 300;
+            g.GetShapeByLabel("延时(ms)").Value = "500";
+            g.AddConnection(Pin(g, "与", "Left_And1"), Pin(g, "输入", "Input_2"));
+            g.AddConnection(Pin(g, "与", "Left_And2"), Pin(g, "输入", "Input_3"));
+            g.AddConnection(Pin(g, "与", "Right_And"), Pin(g, "输出", "Left_O1"));
+            g.AddConnection(Pin(g, "延时(ms)", "Left_Dff"), Pin(g, "输入", "Input_1"));
+            g.AddConnection(Pin(g, "延时(ms)", "Right_Dff"), Pin(g, "执行", "Left_E2"));
+            Menu(h, f, "Menu_Build_LogicCmd");
+            Assert.Equal(TwoGates, f.m_Cmd);
+            return g;
+        }
+
+        private static void Tool(FormSetLogic f, string button)
+        {
+            F<ToolStripButton>(f, button).PerformClick();
+        }
+
+        private static void Menu(MainFormHarness h, FormSetLogic f, string item)
+        {
+            F<ToolStripMenuItem>(f, item).PerformClick();
+            h.Pump(50);
+        }
+
+        private static Connector Pin(GraphControl g, string shape, string pin)
+        {
+            return g.GetShapeByLabel(shape).Connectors.Cast<Connector>().First(c => c.Name == pin);
+        }
+
+        private static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
             {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-                if (f != null) return f.GetValue(o);
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null)
+                    return (T)field.GetValue(o);
             }
-            return null;
-        }
-
-        static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        static Connector Pin(GraphControl g, string shapeLabel, string pinName)
-        {
-            foreach (Connector c in g.GetShapeByLabel(shapeLabel).Connectors)
-                if (c.Name == pinName)
-                    return c;
-            return null;
         }
     }
 }
-#endif

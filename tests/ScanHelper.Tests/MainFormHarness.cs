@@ -20,6 +20,8 @@ namespace ScanHelper.Tests
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         readonly Process sim;
+        /// <summary>Timers of test helpers that answer file dialogs: stopped on Dispose, so none answers a later test's dialog.</summary>
+        public static readonly List<System.Windows.Forms.Timer> DialogTimers = new List<System.Windows.Forms.Timer>();
         readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
 
         public MainFormHarness(string model, string simArgs = "")
@@ -49,6 +51,29 @@ namespace ScanHelper.Tests
                 else
                     box.Close();
             }
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with path, as a user typing it and pressing Open/Save;
+        /// offered, when given, gets the folder the dialog opened in.
+        /// </summary>
+        public static void AnswerFileDialog(string path, Action<string> offered = null)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            DialogTimers.Add(timer);
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                if (box == null)
+                    return;
+                timer.Stop();
+                var dialog = (FileDialog)box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                if (offered != null)
+                    offered(dialog.InitialDirectory);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
         }
 
         /// <summary>Calls one of FormMain's own methods, a handler for example, by name.</summary>
@@ -95,6 +120,8 @@ namespace ScanHelper.Tests
             Form.Close();
             Pump(200);
             closer.Stop();
+            DialogTimers.ForEach(t => t.Stop());
+            DialogTimers.Clear();
             if (sim != null && !sim.HasExited)
                 sim.Kill();
         }
