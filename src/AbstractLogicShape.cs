@@ -56,4 +56,45 @@ namespace ScanHelper
             }
         }
     }
+
+    /// <summary>
+    /// A gate with two inputs: Left_&lt;name&gt;1 and Left_&lt;name&gt;2 are connectors 0 and 1, the
+    /// output Right_&lt;name&gt; is the last one.
+    /// </summary>
+    abstract class TwoInputShape : AbstractLogicShape
+    {
+        private Connector m_In1;
+        private Connector m_In2;
+        private Connector m_Out;
+
+        protected TwoInputShape(string name)
+        {
+            m_In1 = new Connector(this, "Left_" + name + "1", false);
+            Connectors.Add(m_In1);
+            m_In2 = new Connector(this, "Left_" + name + "2", false);
+            Connectors.Add(m_In2);
+            m_Out = new Connector(this, "Right_" + name, true);
+            Connectors.Add(m_Out);
+            IsEditable = false;
+        }
+
+        public override PointF ConnectionPoint(Connector c)
+        {
+            if (c == m_In1)
+            {
+                return new PointF(Rectangle.Left - 10, Rectangle.Top + Rectangle.Height / 4);
+            }
+            if (c == m_In2)
+            {
+                return new PointF(Rectangle.Left - 10, Rectangle.Top + Rectangle.Height * 3 / 4);
+            }
+            return new PointF(Rectangle.Right + 10, Rectangle.Top + Rectangle.Height / 2);
+        }
+
+        public override void Paint(Graphics g)
+        {
+            base.Paint(g);
+            PaintBlock(g, StringAlignment.Center);
+        }
+    }
 }
