@@ -61,10 +61,12 @@ namespace ScanHelper.Tests
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             DialogTimers.Add(timer);
+            int shown = 0;
             timer.Tick += (s, e) =>
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                if (box == null)
+                // Mono's file view fills itself on a thread; answering at once can deadlock with it.
+                if (box == null || ++shown < 5)
                     return;
                 timer.Stop();
                 var dialog = (FileDialog)box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);

@@ -21,6 +21,7 @@ namespace ScanHelper.Tests
             public readonly Dictionary<string, Action<Form>> Forms = new Dictionary<string, Action<Form>>();
             readonly HashSet<Form> handled = new HashSet<Form>();
             readonly Timer timer = new Timer { Interval = 100 };
+            int shown;
 
             public Dialogs()
             {
@@ -28,8 +29,9 @@ namespace ScanHelper.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible).ToArray())
                     {
-                        if (f.GetType().Name == "DialogForm" && Paths.Count > 0)
+                        if (f.GetType().Name == "DialogForm" && Paths.Count > 0 && ++shown >= 5)
                         {
+                            shown = 0;
                             object dialog = Field(f, "owner");
                             string path = Paths.Dequeue();
                             if (path != null)
