@@ -26,6 +26,9 @@ namespace ScanHelper.Tests
 
         public MainFormHarness(string model, string simArgs = "")
         {
+            // Mono's file dialog opens on the Desktop when its last folder is gone, and refuses
+            // every path typed there unless that folder exists.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Settings.Default.LastConnectIP = "127.0.0.1";
             Settings.Default.BroadcastIP = "127.0.0.1";
             if (model != null)
