@@ -61,7 +61,7 @@ namespace ScanHelper.Tests
             }
 
             var command = new CommandCtrl();
-            command.ValueChanged += (s, e) => Assert.True(false, "raised by code");
+            command.ValueChanged += (s, e) => Assert.Fail("raised by code");
             command.Checked = true;
             Assert.True(command.IsModified);
             command.Restore();
