@@ -39,9 +39,8 @@ namespace ScanHelper
             String path = Properties.Settings.Default.SetFileName;
             if (path.Length > 0)
             {
-                // The dialog opens in the folder of the last used file. Only the part before the
-                // last directory separator is kept.
-                file_dialog.InitialDirectory = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar));
+                // The dialog opens in the folder of the last used file.
+                file_dialog.InitialDirectory = Path.GetDirectoryName(path);
             }
             file_dialog.Filter = "配置文件|*.SUA";
             file_dialog.FilterIndex = 1;
@@ -229,8 +228,8 @@ namespace ScanHelper
             var Path = Properties.Settings.Default.SetFileName;
             if (Path.Length > 0)
             {
-                file_dialog.InitialDirectory = Path.Substring(0, Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
-                file_dialog.FileName = Path.Substring(Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
+                file_dialog.InitialDirectory = System.IO.Path.GetDirectoryName(Path);
+                file_dialog.FileName = System.IO.Path.GetFileName(Path);
             }
             file_dialog.Filter = "配置文件|*.SUA|所有文件|*.*";
             file_dialog.FilterIndex = 1;
@@ -266,7 +265,7 @@ namespace ScanHelper
                     }
                 }
               
-                lab_setting_AllSetName.Text = file_dialog.FileName.Substring(file_dialog.FileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
+                lab_setting_AllSetName.Text = System.IO.Path.GetFileName(file_dialog.FileName);
                 if (m_SetInfo.Count > 0)
                 {
                     btn_Setting_AllSetDown.Enabled = true;
@@ -671,8 +670,8 @@ namespace ScanHelper
             var Path = Properties.Settings.Default.SetFileName;
             if (Path.Length > 0)
             {
-                file_dialog.InitialDirectory = Path.Substring(0, Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
-                file_dialog.FileName = Path.Substring(Path.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
+                file_dialog.InitialDirectory = System.IO.Path.GetDirectoryName(Path);
+                file_dialog.FileName = System.IO.Path.GetFileName(Path);
             }
             file_dialog.Filter = "配置文件|*.SUA|所有文件|*.*";
             file_dialog.FilterIndex = 1;
@@ -721,7 +720,7 @@ namespace ScanHelper
             String path = Properties.Settings.Default.SetFileName;
             if (path.Length > 0)
             {
-                file_dialog.InitialDirectory = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar));
+                file_dialog.InitialDirectory = Path.GetDirectoryName(path);
             }
             file_dialog.Filter = "配置文件|*.SUA";
             file_dialog.FilterIndex = 1;
