@@ -72,13 +72,23 @@ namespace ScanHelper.Tests
                 if (box == null || ++shown < 5)
                     return;
                 timer.Stop();
-                var dialog = (FileDialog)box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                if (offered != null)
-                    offered(dialog.InitialDirectory);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                Answer(box, path, offered);
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Types path into Mono's file dialog shown in box and presses Open/Save, or presses Cancel
+        /// when path is null; offered, when given, gets the folder the dialog opened in.
+        /// </summary>
+        public static void Answer(Form box, string path, Action<string> offered = null)
+        {
+            var dialog = (FileDialog)box.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            if (offered != null)
+                offered(dialog.InitialDirectory);
+            if (path != null)
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField(path == null ? "cancelButton" : "openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
         }
 
         /// <summary>Calls one of FormMain's own methods, a handler for example, by name.</summary>

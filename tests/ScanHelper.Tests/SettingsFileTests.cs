@@ -32,11 +32,7 @@ namespace ScanHelper.Tests
                         if (f.GetType().Name == "DialogForm" && Paths.Count > 0 && ++shown >= 5)
                         {
                             shown = 0;
-                            object dialog = Field(f, "owner");
-                            string path = Paths.Dequeue();
-                            if (path != null)
-                                ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
-                            ((Button)Field(dialog, path == null ? "cancelButton" : "openSaveButton")).PerformClick();
+                            MainFormHarness.Answer(f, Paths.Dequeue());
                         }
                         else if (Forms.ContainsKey(f.GetType().Name) && handled.Add(f))
                             Forms[f.GetType().Name](f);
