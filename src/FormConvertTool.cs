@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ScanHelper.CommonUtilities;
@@ -24,7 +25,7 @@ namespace ScanHelper
         {
             try
             {
-                tb_Text.Text = StringProcess.HexToString(tb_Hex.Text.Replace(" ", ""));
+                tb_Text.Text = Encoding.Default.GetString(StringProcess.HexToString(tb_Hex.Text.Replace(" ", "")).Select(c => (byte)c).ToArray());
             }
             catch (FormatException)
             {

@@ -1362,6 +1362,7 @@ namespace ScanHelper
             this.tabPageData.Controls.Add(this.bt_DataWnd_AllEnable);
             this.tabPageData.Controls.Add(this.bt_DataWnd_AllDisable);
             this.tabPageData.Controls.Add(this.panel_DataWnd_EasySet);
+            this.tabPageData.Controls.Add(this.btn_NewLogic);
             this.tabPageData.Location = new System.Drawing.Point(4, 22);
             this.tabPageData.Name = "tabPageData";
             this.tabPageData.Size = new System.Drawing.Size(742, 564);
@@ -1741,7 +1742,7 @@ namespace ScanHelper
             // 
             // spanel_SeniorSetting_Symbologies
             // 
-            this.spanel_SeniorSetting_Symbologies.Controls.Add(this.panel_seniorSetting_Base);
+            this.spanel_SeniorSetting_Symbologies.Controls.Add(this.flowPanel_Symbologies);
             this.spanel_SeniorSetting_Symbologies.Name = "spanel_SeniorSetting_Symbologies";
             this.spanel_SeniorSetting_Symbologies.TabIndex = 11;
             this.spanel_SeniorSetting_Symbologies.AutoScroll = true;
@@ -3584,7 +3585,15 @@ namespace ScanHelper
             // 
             // panel_seniorSetting_Base
             // 
-            this.panel_seniorSetting_Base.Controls.Add(this.flowPanel_Symbologies);
+            this.panel_seniorSetting_Base.Controls.Add(this.treeView1);
+            this.panel_seniorSetting_Base.Controls.Add(this.flowLayoutPanel1);
+            this.panel_seniorSetting_Base.Controls.Add(this.listView1);
+            this.panel_seniorSetting_Base.Controls.Add(this.bt_SettingsWnd_GoTo);
+            this.panel_seniorSetting_Base.Controls.Add(this.bt_SettingsWnd_Up);
+            this.panel_seniorSetting_Base.Controls.Add(this.bt_SettingsWnd_Down);
+            this.panel_seniorSetting_Base.Controls.Add(this.bt_SettingsWnd_Delete);
+            this.panel_seniorSetting_Base.Controls.Add(this.bt_SettingsWnd_DeleteAll);
+            this.panel_seniorSetting_Base.Controls.Add(this.bt_SettingsWnd_Download);
             this.panel_seniorSetting_Base.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_seniorSetting_Base.Name = "panel_seniorSetting_Base";
             this.panel_seniorSetting_Base.TabIndex = 0;
@@ -3605,15 +3614,7 @@ namespace ScanHelper
             // 
             // tabPageDecSettings
             // 
-            this.tabPageDecSettings.Controls.Add(this.treeView1);
-            this.tabPageDecSettings.Controls.Add(this.flowLayoutPanel1);
-            this.tabPageDecSettings.Controls.Add(this.listView1);
-            this.tabPageDecSettings.Controls.Add(this.bt_SettingsWnd_GoTo);
-            this.tabPageDecSettings.Controls.Add(this.bt_SettingsWnd_Up);
-            this.tabPageDecSettings.Controls.Add(this.bt_SettingsWnd_Down);
-            this.tabPageDecSettings.Controls.Add(this.bt_SettingsWnd_Delete);
-            this.tabPageDecSettings.Controls.Add(this.bt_SettingsWnd_DeleteAll);
-            this.tabPageDecSettings.Controls.Add(this.bt_SettingsWnd_Download);
+            this.tabPageDecSettings.Controls.Add(this.panel_seniorSetting_Base);
             this.tabPageDecSettings.Location = new System.Drawing.Point(4, 22);
             this.tabPageDecSettings.Name = "tabPageDecSettings";
             this.tabPageDecSettings.Size = new System.Drawing.Size(742, 564);
@@ -3901,7 +3902,6 @@ namespace ScanHelper
             this.panel_DataWnd_EasySet.Controls.Add(this.ck_easyset_triC);
             this.panel_DataWnd_EasySet.Controls.Add(this.lbl_TriggerTime);
             this.panel_DataWnd_EasySet.Controls.Add(this.int_easyset_time);
-            this.panel_DataWnd_EasySet.Controls.Add(this.btn_NewLogic);
             this.panel_DataWnd_EasySet.Enabled = false;
             this.panel_DataWnd_EasySet.Location = new System.Drawing.Point(564, 274);
             this.panel_DataWnd_EasySet.Name = "panel_DataWnd_EasySet";
@@ -3957,7 +3957,7 @@ namespace ScanHelper
             // 
             // btn_NewLogic
             // 
-            this.btn_NewLogic.Location = new System.Drawing.Point(5, 92);
+            this.btn_NewLogic.Location = new System.Drawing.Point(564, 402);
             this.btn_NewLogic.Name = "btn_NewLogic";
             this.btn_NewLogic.Size = new System.Drawing.Size(164, 25);
             this.btn_NewLogic.TabIndex = 5;
@@ -4090,7 +4090,6 @@ namespace ScanHelper
             // 
             this.panel_ImageWnd_2.Controls.Add(this.bt_ImageWnd_TakePict);
             this.panel_ImageWnd_2.Controls.Add(this.bt_ImageWnd_GetPict);
-            this.panel_ImageWnd_2.Controls.Add(this.bt_ImageWnd_Camera);
             this.panel_ImageWnd_2.Controls.Add(this.lbl_ImgLed);
             this.panel_ImageWnd_2.Controls.Add(this.ck_ImageWnd_Ledswitch);
             this.panel_ImageWnd_2.Controls.Add(this.lab_ImagWnd_led);
@@ -4121,7 +4120,7 @@ namespace ScanHelper
             // 
             // bt_ImageWnd_Camera
             // 
-            this.bt_ImageWnd_Camera.Location = new System.Drawing.Point(5, 35);
+            this.bt_ImageWnd_Camera.Location = new System.Drawing.Point(5, 125);
             this.bt_ImageWnd_Camera.Name = "bt_ImageWnd_Camera";
             this.bt_ImageWnd_Camera.Size = new System.Drawing.Size(172, 25);
             this.bt_ImageWnd_Camera.TabIndex = 2;
@@ -4164,10 +4163,11 @@ namespace ScanHelper
             this.panel_ImageWnd_3.Controls.Add(this.lbl_ImgHs);
             this.panel_ImageWnd_3.Controls.Add(this.Sb_ImageWnd_Hs);
             this.panel_ImageWnd_3.Controls.Add(this.ck_ImageWnd_EnableDecWinSet);
+            this.panel_ImageWnd_3.Controls.Add(this.bt_ImageWnd_Camera);
             this.panel_ImageWnd_3.Enabled = false;
             this.panel_ImageWnd_3.Location = new System.Drawing.Point(368, 126);
             this.panel_ImageWnd_3.Name = "panel_ImageWnd_3";
-            this.panel_ImageWnd_3.Size = new System.Drawing.Size(182, 130);
+            this.panel_ImageWnd_3.Size = new System.Drawing.Size(182, 155);
             this.panel_ImageWnd_3.TabIndex = 10;
             this.panel_ImageWnd_3.Visible = false;
             // 
@@ -4257,7 +4257,7 @@ namespace ScanHelper
             this.panel_ImageWnd_DecWinSet.Controls.Add(this.bt_ImageWnd_DecWinOK);
             this.panel_ImageWnd_DecWinSet.Controls.Add(this.bt_ImageWnd_DecWinCancel);
             this.panel_ImageWnd_DecWinSet.Enabled = false;
-            this.panel_ImageWnd_DecWinSet.Location = new System.Drawing.Point(368, 259);
+            this.panel_ImageWnd_DecWinSet.Location = new System.Drawing.Point(368, 284);
             this.panel_ImageWnd_DecWinSet.Name = "panel_ImageWnd_DecWinSet";
             this.panel_ImageWnd_DecWinSet.Size = new System.Drawing.Size(182, 190);
             this.panel_ImageWnd_DecWinSet.TabIndex = 11;

@@ -81,6 +81,13 @@ namespace ScanHelper.Tests
                 h.Get<ComboBox>("cbo_Img_Ratio").SelectedIndex = 0;
                 h.Pump(100);
                 Assert.Equal(120, h.Get<PictureBox>("pictureBox1").Width);
+
+                // Continuous capture is stopped with the button that started it.
+                Button camera = h.Get<Button>("bt_ImageWnd_Camera");
+                camera.PerformClick();
+                Assert.True(h.WaitFor(() => camera.Text == "停止连续拍摄" && !h.Get<Control>("panel_ImageWnd_2").Enabled));
+                camera.PerformClick();
+                Assert.True(h.Get<Control>("panel_ImageWnd_2").Enabled && !h.Get<bool>("m_bCameraOn"));
             }
         }
 

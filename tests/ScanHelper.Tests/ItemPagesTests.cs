@@ -1,7 +1,6 @@
 // Item-set pages (FS56/FS76), the advanced settings tree and the symbology page, run through FormMain
 // against the scanner stand-in.
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -72,14 +71,19 @@ namespace ScanHelper.Tests
         [Fact]
         public void ItemSetPagesAreBuiltEditedQueuedDownloadedAndRestored()
         {
-            using (var h = Connected("FS56"))
+            using (var h = Connected("FS36"))
             {
+                // After an FS36 session the FS56 pages are not left greyed.
+                h.Click("btn_ConnectByTcp_Click");
+                h.SwapDevice("--model FS56");
+                Connect(h);
                 h.Get<TabControl>("tabControl1").SelectTab("tabPageSettings");
                 var nav = h.Get<SideNav>("sd_Setting_select");
                 var symbols = h.Get<FlowLayoutPanel>("flowPanel_Symbologies");
                 var output = h.Get<FlowLayoutPanel>("flowPanel_OutPut");
                 var list = h.Get<ListView>("list_SetWnd_info");
                 nav.SelectedItem = h.Get<SideNavItem>("sd_SeniorSetting_Symbologies");
+                Assert.True(symbols.Enabled);
                 Assert.Equal("ALLENA=1,128ENA=1,C39ENA=1,E13ENA=1,EA8ENA=1,UPAENA=1,UPEEN0=1,I25ENA=1,QRCENA=1,IDMENA=1,PDFENA=1", Values(symbols));
 
                 Edit(symbols.Controls["128ENA"], "0");
@@ -211,13 +215,6 @@ namespace ScanHelper.Tests
             }
         }
 
-        static Process Sim(string args)
-        {
-            var p = Process.Start(new ProcessStartInfo("mono", "ScannerSim.exe " + args) { UseShellExecute = false, RedirectStandardOutput = true });
-            p.StandardOutput.ReadLine();
-            return p;
-        }
-
         [Fact]
         public void ASettingTheNextDeviceLacksIsNotShownFromThePreviousOne()
         {
@@ -225,28 +222,17 @@ namespace ScanHelper.Tests
             XDocument data = XDocument.Load("DevSettings.xml");
             data.Root.Elements("DevSettings").First(e => (string)e.Attribute("FullTag") == "EXPMFP").Remove();
             data.Save(older);
-            using (var h = new MainFormHarness(null))
+            using (var h = Connected("FS36"))
             {
-                Process sim = Sim("--model FS36");
-                Connect(h);
                 h.Get<TabControl>("tabControl1").SelectTab("tabPageDecSettings");
                 Select(h, "TagNode_EXP");
                 h.Click("btn_ConnectByTcp_Click");
-                sim.Kill();
-                sim.WaitForExit();
 
-                sim = Sim("--model FS36 --data " + older);
-                try
-                {
-                    Connect(h);
-                    h.Get<TabControl>("tabControl1").SelectTab("tabPageDecSettings");
-                    Select(h, "TagNode_EXP");
-                    Assert.Equal("EXPDFT=,EXPREP=0,EXPMFE=0,EXPMFC=,EXPRET=0", Values(h.Get<FlowLayoutPanel>("flowLayoutPanel1")));
-                }
-                finally
-                {
-                    sim.Kill();
-                }
+                h.SwapDevice("--model FS36 --data " + older);
+                Connect(h);
+                h.Get<TabControl>("tabControl1").SelectTab("tabPageDecSettings");
+                Select(h, "TagNode_EXP");
+                Assert.Equal("EXPDFT=,EXPREP=0,EXPMFE=0,EXPMFC=,EXPRET=0", Values(h.Get<FlowLayoutPanel>("flowLayoutPanel1")));
             }
         }
     }

@@ -20,13 +20,13 @@ namespace ScanHelper.Tests
         [Fact]
         public void EditorOpensAndClosesFromTheMenuAndTheButton()
         {
-            using (var h = new MainFormHarness("FV"))
+            using (var h = new MainFormHarness("Control"))
             {
                 ToolStripMenuItem menu = h.Get<ToolStripMenuItem>("MenuTool_LogicSet");
                 Button button = h.Get<Button>("btn_NewLogic");
                 FormSetLogic f = Open(h);
                 Assert.True(f.Visible && menu.Checked && !button.Enabled);
-                Assert.Equal("FV", F<string>(f, "m_DeviceTypeInfo"));
+                Assert.Equal("Control", F<string>(f, "m_DeviceTypeInfo"));
                 menu.PerformClick();
                 h.Pump(100);
                 Assert.True(f.IsDisposed && !menu.Checked && button.Enabled);

@@ -19,7 +19,7 @@ namespace ScanHelper.Tests
         public readonly FormMain Form;
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
-        readonly Process sim;
+        Process sim;
         /// <summary>Timers of test helpers that answer file dialogs: stopped on Dispose, so none answers a later test's dialog.</summary>
         public static readonly List<System.Windows.Forms.Timer> DialogTimers = new List<System.Windows.Forms.Timer>();
         readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -32,16 +32,28 @@ namespace ScanHelper.Tests
             Settings.Default.LastConnectIP = "127.0.0.1";
             Settings.Default.BroadcastIP = "127.0.0.1";
             if (model != null)
-            {
-                sim = Process.Start(new ProcessStartInfo("mono", "ScannerSim.exe --model " + model + " " + simArgs)
-                    { UseShellExecute = false, RedirectStandardOutput = true });
-                sim.StandardOutput.ReadLine();
-            }
+                sim = StartSim("--model " + model + " " + simArgs);
             closer.Tick += CloseMessageBoxes;
             closer.Start();
             Form = new FormMain();
             Form.Show();
             Pump(300);
+        }
+
+        static Process StartSim(string simArgs)
+        {
+            Process p = Process.Start(new ProcessStartInfo("mono", "ScannerSim.exe " + simArgs)
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            p.StandardOutput.ReadLine();
+            return p;
+        }
+
+        /// <summary>Puts another scanner (stand-in arguments) on the stand-in's port, as a user swapping devices.</summary>
+        public void SwapDevice(string simArgs)
+        {
+            sim.Kill();
+            sim.WaitForExit();
+            sim = StartSim(simArgs);
         }
 
         void CloseMessageBoxes(object sender, EventArgs e)
@@ -138,7 +150,10 @@ namespace ScanHelper.Tests
             DialogTimers.ForEach(t => t.Stop());
             DialogTimers.Clear();
             if (sim != null && !sim.HasExited)
+            {
                 sim.Kill();
+                sim.WaitForExit();
+            }
         }
     }
 }

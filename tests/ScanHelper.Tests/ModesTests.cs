@@ -157,9 +157,13 @@ namespace ScanHelper.Tests
                 h.Click("MenuView_showConvertTool_Click");
                 Form convert = h.Get<Form>("m_ToolWnd");
                 Assert.True(convert.Visible && tool.Checked);
-                Find<TextBox>(convert, "tb_Text").Text = "AB";
+                TextBox text = Find<TextBox>(convert, "tb_Text");
+                text.Text = "中文AB";
                 Find<Button>(convert, "bt_ToHex").PerformClick();
-                Assert.Equal("41 42", Find<TextBox>(convert, "tb_Hex").Text.Trim());
+                Assert.EndsWith("41 42", Find<TextBox>(convert, "tb_Hex").Text.Trim());
+                text.Text = "";
+                Find<Button>(convert, "bt_ToText").PerformClick();
+                Assert.Equal("中文AB", text.Text);
                 convert.Close();
                 h.Pump(100);
                 Assert.False(tool.Checked);
