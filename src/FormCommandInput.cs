@@ -200,8 +200,8 @@ namespace ScanHelper
             }
 
             using (Brush foreBrush = new SolidBrush(owner.ForeColor))
+            using (StringFormat stringFormat = new StringFormat())
             {
-                StringFormat stringFormat = new StringFormat();
                 stringFormat.Alignment = StringAlignment.Center;
                 stringFormat.LineAlignment = StringAlignment.Center;
                 stringFormat.FormatFlags = StringFormatFlags.NoWrap;
@@ -335,7 +335,7 @@ namespace ScanHelper
 
             STRText = STRText.TransHexValues();
             byte[] ASC = new byte[STRText.Length];
-            byte Num = 0;
+            int Num = 0;
             bool IsZh = true;
             foreach (char C in STRText)    //返回字符enum  
             {

@@ -213,8 +213,8 @@ namespace ScanHelper
         }
         void btn_setting_SUHload_Click(object sender, EventArgs e)
         {
-            ShowSetHistory ShowSetHistory = new ShowSetHistory();
-            ShowSetHistory.ShowDialog();
+            using (ShowSetHistory ShowSetHistory = new ShowSetHistory())
+                ShowSetHistory.ShowDialog();
         }
         #endregion
 
@@ -946,7 +946,7 @@ namespace ScanHelper
                     // The controls are disposed before the collection is cleared, because Clear
                     // only detaches them. The Output page passes false for DataFormat, so it
                     // appends to the controls just built for Output.
-                    foreach (Control control in Flowpanel.Controls)
+                    foreach (Control control in Flowpanel.Controls.Cast<Control>().ToArray())
                     {
                         control.Dispose();
                     }

@@ -198,7 +198,8 @@ namespace ScanHelper
             {
                 if (SendnReceive(cmd, command[i], "", out ans))
                 {
-                    if (DevCommand.InfoAnsSplit(ans, out cmdOk, out actionType, out commandValue[i]))
+                    // A refused reply leaves the control as it was.
+                    if (DevCommand.InfoAnsSplit(ans, out cmdOk, out actionType, out commandValue[i]) && cmdOk)
                     {
                         TBoxAndBtn.TBoxBtn tbCtrl = (TBoxAndBtn.TBoxBtn)spanel_SettingWnd_DecSet.Controls[TBtnAddr[i]];
                         // int.Parse throws if the device returns a value that is not numeric.
@@ -256,7 +257,8 @@ namespace ScanHelper
             {
                 if (SendnReceive(cmd, command[i], "", out ans))
                 {
-                    if (DevCommand.InfoAnsSplit(ans, out cmdOk, out actionType, out commandValue[i]))
+                    // A refused reply leaves the control as it was.
+                    if (DevCommand.InfoAnsSplit(ans, out cmdOk, out actionType, out commandValue[i]) && cmdOk)
                     {
                         TBoxAndBtn.TBoxBtn tbCtrl = (TBoxAndBtn.TBoxBtn)spanel_SettingWnd_DecSet.Controls[TBtnAddr[i]];
                         tbCtrl.SetValue(int.Parse(commandValue[i]));

@@ -84,30 +84,23 @@ namespace ScanHelper
 
                 for (int i = 0; i < Query.Length; i++)
                 {
-                    // Any query that fails to get a reply shows the warning and returns at once.
-                    // The handlers detached above are then not reattached, so these controls stop
-                    // reacting to user edits until a later update succeeds.
-                    if (SendnReceive("R", Query[i], "", out Str_MSG[i]))
-                    {
-                        if (DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader, out Value[i]))
-                        {
-                        }
-
-                    }
-                    else
+                    // A query that gets no reply, a reply that does not split or one the device
+                    // refuses shows the warning and returns at once, with the handlers reattached.
+                    if (!SendnReceive("R", Query[i], "", out Str_MSG[i]) || !DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader, out Value[i]) || !Val_Success[i])
                     {
                         MessageBox.Show("输出条件设置数据更新,请检查设备是否正确！\n" + Query[i], "警告");//10.26
+                        sw_Out_REP.ValueChanged += new EventHandler(sw_Out_REP_ValueChanged);
+                        sw_Out_MFE.ValueChanged += new EventHandler(sw_Out_MFE_ValueChanged);
+                        int_Out_RET.ValueChanged += new EventHandler(int_Out_RET_ValueChanged);
+                        int_Out_MFP.ValueChanged += new EventHandler(int_Out_MFP_ValueChanged);
                         return;
                     }
                 }
 
-                // Only the exact string "1" counts as on. Any other reply, including null when the
-                // answer could not be split, shows as off.
+                // Only the exact string "1" counts as on.
                 sw_Out_REP.Value = (Value[0] == "1") ? true : false;
                 sw_Out_MFE.Value = (Value[1] == "1") ? true : false;
                 tb_Out_MFC.Text = Value[2];
-                // Int32.Parse throws on null or non-numeric replies, and in that case the handlers
-                // are not reattached either.
                 int_Out_MFP.Value = Int32.Parse(Value[3]);
                 int_Out_RET.Value = Int32.Parse(Value[4]);
 
@@ -123,15 +116,13 @@ namespace ScanHelper
                 string Str_MSG_1;
                 string Str_MSGHeader, Value_1;
                 bool Val_Success;
-                if (SendnReceive("R", "EXPREP", "", out Str_MSG_1))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG_1, out Val_Success, out Str_MSGHeader, out Value_1))
-                    {
-                    }
-                }
-                else
+                if (!SendnReceive("R", "EXPREP", "", out Str_MSG_1) || !DevCommand.InfoAnsSplit(Str_MSG_1, out Val_Success, out Str_MSGHeader, out Value_1) || !Val_Success)
                 {
                     MessageBox.Show("输出条件设置数据更新,请检查设备是否正确！\nEXPREP", "警告");//10.26
+                    sw_Out_REP.ValueChanged += new EventHandler(sw_Out_REP_ValueChanged);
+                    sw_Out_MFE.ValueChanged += new EventHandler(sw_Out_MFE_ValueChanged);
+                    int_Out_RET.ValueChanged += new EventHandler(int_Out_RET_ValueChanged);
+                    int_Out_MFP.ValueChanged += new EventHandler(int_Out_MFP_ValueChanged);
                     return;
                 }
                 sw_Out_REP.Value = (Value_1 == "1") ? true : false;
@@ -149,10 +140,6 @@ namespace ScanHelper
         /// </summary>
         private void btn_Trigger_Updata_Click(object sender, EventArgs e)
         {
-            int_Trigger_PLT.ValueChanged -= new EventHandler(int_Trigger_PLT_ValueChanged);
-            int_Trigger_TQT.ValueChanged -= new EventHandler(int_Trigger_TQT_ValueChanged);
-            int_Trigger_VTT.ValueChanged -= new EventHandler(int_Trigger_VTT_ValueChanged);
-
             string[] Query = new string[] { "TRIVTT", "TRITQT", "TRIPLT", "TRISLT" };
             string[] Str_MSG = new string[Query.Length];
             bool[] Val_Success = new bool[Query.Length];
@@ -160,16 +147,9 @@ namespace ScanHelper
             string[] Value = new string[Query.Length];
             for (int i = 0; i < Query.Length - 1; i++)
             {
-                if (SendnReceive("R", Query[i], "", out Str_MSG[i]))
-                {
-                    // Every header goes into slot 0 and is overwritten each time; only the values
-                    // are kept.
-                    if (DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader[0], out Value[i]))
-                    {
-
-                    }
-                }
-                else
+                // Every header goes into slot 0 and is overwritten each time; only the values
+                // are kept. A refused or unsplit reply fails like a missing one.
+                if (!SendnReceive("R", Query[i], "", out Str_MSG[i]) || !DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader[0], out Value[i]) || !Val_Success[i])
                 {
                     MessageBox.Show("触发设置数据更新失败,请检查设备是否正确！\n" + Query[i], "警告");//10.26
                     return;
@@ -179,20 +159,19 @@ namespace ScanHelper
             {
                 // The FV-only TRISLT value is recorded before the other three. This makes the
                 // order in m_CmdInfo depend on the model.
-                if (SendnReceive("R", Query[3], "", out Str_MSG[3]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[3], out Val_Success[3], out Str_MSGHeader[0], out Value[3]))
-                    {
-                        int_Trigger_SLT.Value = Int32.Parse(Value[3]);
-                        m_CmdInfo.Add(Query[3] + "s#" + Value[3]);
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[3], "", out Str_MSG[3]) || !DevCommand.InfoAnsSplit(Str_MSG[3], out Val_Success[3], out Str_MSGHeader[0], out Value[3]) || !Val_Success[3])
                 {
                     MessageBox.Show("触发设置数据更新失败,请检查设备是否正确！\n" + Query[3], "警告");//10.26
                     return;
                 }
+                int_Trigger_SLT.Value = Int32.Parse(Value[3]);
+                m_CmdInfo.Add(Query[3] + "s#" + Value[3]);
             }
+            // Detached only now, after every read, so a failed read returns with the handlers
+            // still attached.
+            int_Trigger_PLT.ValueChanged -= new EventHandler(int_Trigger_PLT_ValueChanged);
+            int_Trigger_TQT.ValueChanged -= new EventHandler(int_Trigger_TQT_ValueChanged);
+            int_Trigger_VTT.ValueChanged -= new EventHandler(int_Trigger_VTT_ValueChanged);
             int_Trigger_VTT.Value = Int32.Parse(Value[0]);
             int_Trigger_TQT.Value = Int32.Parse(Value[1]);
             int_Trigger_PLT.Value = Int32.Parse(Value[2]);
@@ -212,9 +191,6 @@ namespace ScanHelper
         /// </summary>
         private void btn_Ins_Updata_Click(object sender, EventArgs e)
         {
-            sw_Ins_FAL.ValueChanged -= new EventHandler(sw_Ins_FAL_ValueChanged);
-            int_Ins_TDL.ValueChanged -= new EventHandler(int_Ins_TDL_ValueChanged);
-
             string[] Query = new string[] { "INSTRI", "INSUTR", "INSFAL", "INSTDL", "INSFCN" };
             string[] Str_MSG = new string[Query.Length];
             bool[] Val_Success = new bool[Query.Length];
@@ -222,19 +198,14 @@ namespace ScanHelper
             string[] Value = new string[Query.Length];
             for (int i = 0; i < Query.Length; i++)
             {
-                if (SendnReceive("R", Query[i], "", out Str_MSG[i]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader[0], out Value[i]))
-                    {
-
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[i], "", out Str_MSG[i]) || !DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader[0], out Value[i]) || !Val_Success[i])
                 {
                     MessageBox.Show("指令设置数据更新失败,请检查设备是否正确！\n" + Query[i], "警告");//10.26
                     return;
                 }
             }
+            sw_Ins_FAL.ValueChanged -= new EventHandler(sw_Ins_FAL_ValueChanged);
+            int_Ins_TDL.ValueChanged -= new EventHandler(int_Ins_TDL_ValueChanged);
             tb_Ins_TRI.Text = StringProcess.StringToHex(Value[0]);
             // The raw trigger-on and trigger-off strings are kept in m_Ton and m_Toff as well as
             // shown in hex.
@@ -274,7 +245,7 @@ namespace ScanHelper
             if (m_DeviceTypeInfo.StartsWith("FV"))
             {
                 // An early return inside UpdateFv or UpdateCommon still comes back here, so the
-                // handlers are always reattached. A parse exception skips the reattach.
+                // handlers are always reattached.
                 UpdateFv();
 
             }
@@ -308,13 +279,7 @@ namespace ScanHelper
             string[] Value = new string[Query.Length];
             for (int i = 0; i < Query.Length; i++)
             {
-                if (SendnReceive("R", Query[i], "", out Str_MSG[i]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader, out Value[i]))
-                    {
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[i], "", out Str_MSG[i]) || !DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader, out Value[i]) || !Val_Success[i])
                 {
                     MessageBox.Show("人机界面数据更新失败,请检查设备是否正确！\n" + Query[i], "警告");//10.26
                     return;
@@ -347,13 +312,7 @@ namespace ScanHelper
             // Starts at 2 and stops before 7, so it reads INV, BEE, SUL, FAL and FMR.
             for (int i = 2; i < Query.Length - 2; i++)
             {
-                if (SendnReceive("R", Query[i], "", out Str_MSG[i]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader, out Value[i]))
-                    {
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[i], "", out Str_MSG[i]) || !DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader, out Value[i]) || !Val_Success[i])
                 {
                     MessageBox.Show("人机界面数据更新失败,请检查设备是否正确！\n" + Query[i], "警告");//10.26
                     return;
@@ -361,26 +320,12 @@ namespace ScanHelper
             }
             if (m_DeviceTypeInfo.StartsWith("FS39"))
             {
-                if (SendnReceive("R", Query[7], "", out Str_MSG[7]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[7], out Val_Success[7], out Str_MSGHeader, out Value[7]))
-                    {
-
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[7], "", out Str_MSG[7]) || !DevCommand.InfoAnsSplit(Str_MSG[7], out Val_Success[7], out Str_MSGHeader, out Value[7]) || !Val_Success[7])
                 {
                     MessageBox.Show("FS39人机界面数据更新失败,请检查设备是否正确！\n" + Query[7], "警告");//10.26
                     return;
                 }
-                if (SendnReceive("R", Query[8], "", out Str_MSG[8]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[8], out Val_Success[8], out Str_MSGHeader, out Value[8]))
-                    {
-
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[8], "", out Str_MSG[8]) || !DevCommand.InfoAnsSplit(Str_MSG[8], out Val_Success[8], out Str_MSGHeader, out Value[8]) || !Val_Success[8])
                 {
                     MessageBox.Show("FS39人机界面数据更新失败,请检查设备是否正确！\n" + Query[8], "警告");//10.26
                     return;
@@ -389,24 +334,12 @@ namespace ScanHelper
             else
             {
                 //56,76共有按键
-                if (SendnReceive("R", Query[0], "", out Str_MSG[0]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[0], out Val_Success[0], out Str_MSGHeader, out Value[0]))
-                    {
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[0], "", out Str_MSG[0]) || !DevCommand.InfoAnsSplit(Str_MSG[0], out Val_Success[0], out Str_MSGHeader, out Value[0]) || !Val_Success[0])
                 {
                     MessageBox.Show("56,76人机界面数据更新失败,请检查设备是否正确！\n" + Query[0], "警告");//10.26
                     return;
                 }
-                if (SendnReceive("R", Query[1], "", out Str_MSG[1]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[1], out Val_Success[1], out Str_MSGHeader, out Value[1]))
-                    {
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[1], "", out Str_MSG[1]) || !DevCommand.InfoAnsSplit(Str_MSG[1], out Val_Success[1], out Str_MSGHeader, out Value[1]) || !Val_Success[1])
                 {
                     MessageBox.Show("56,76人机界面数据更新失败,请检查设备是否正确！\n" + Query[1], "警告");//10.26
                     return;
@@ -455,10 +388,6 @@ namespace ScanHelper
         /// </summary>
         private void btn_MDE_Updata_Click(object sender, EventArgs e)
         {
-            sw_MDE_MEN.ValueChanged -= new EventHandler(sw_MDE_MEN_ValueChanged);
-            int_MDE_NUM.ValueChanged -= new EventHandler(int_MDE_NUM_ValueChanged);
-            int_MDE_TIT.ValueChanged -= new EventHandler(int_MDE_TIT_ValueChanged);
-
             string[] Query = new string[] { "MDEMEN", "MDENUM" };
             string[] Str_MSG = new string[Query.Length];
             bool[] Val_Success = new bool[Query.Length];
@@ -466,19 +395,16 @@ namespace ScanHelper
             string[] Value = new string[Query.Length];
             for (int i = 0; i < Query.Length; i++)
             {
-                if (SendnReceive("R", Query[i], "", out Str_MSG[i]))
-                {
-                    if (DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader[0], out Value[i]))
-                    {
-
-                    }
-                }
-                else
+                if (!SendnReceive("R", Query[i], "", out Str_MSG[i]) || !DevCommand.InfoAnsSplit(Str_MSG[i], out Val_Success[i], out Str_MSGHeader[0], out Value[i]) || !Val_Success[i])
                 {
                     MessageBox.Show("多条码阅度设置更新失败,请检查设备是否正确！\n" + Query[i], "警告");//10.26
                     return;
                 }
             }
+            // Detached after the reads, so a failed read returns with the handlers attached.
+            sw_MDE_MEN.ValueChanged -= new EventHandler(sw_MDE_MEN_ValueChanged);
+            int_MDE_NUM.ValueChanged -= new EventHandler(int_MDE_NUM_ValueChanged);
+            int_MDE_TIT.ValueChanged -= new EventHandler(int_MDE_TIT_ValueChanged);
             sw_MDE_MEN.Value = (Value[0] == "1") ? true : false;
             int_MDE_NUM.Value = Int32.Parse(Value[1]);
             for (int i = 0; i < Query.Length; i++)
@@ -489,17 +415,13 @@ namespace ScanHelper
             {
                 string Query1 = "MDETIT";
                 string Str_MSG1, Value1;
-                if (SendnReceive("R", Query1, "", out Str_MSG1))
-                {
-                    bool Val_Success1;
-                    if (DevCommand.InfoAnsSplit(Str_MSG1, out Val_Success1, out Str_MSGHeader[0], out Value1))
-                    {
-
-                    }
-                }
-                else
+                bool Val_Success1;
+                if (!SendnReceive("R", Query1, "", out Str_MSG1) || !DevCommand.InfoAnsSplit(Str_MSG1, out Val_Success1, out Str_MSGHeader[0], out Value1) || !Val_Success1)
                 {
                     MessageBox.Show("多条码阅度设置更新失败,请检查设备是否正确！\n" + Query1, "警告");//10.26
+                    int_MDE_TIT.ValueChanged += new EventHandler(int_MDE_TIT_ValueChanged);
+                    sw_MDE_MEN.ValueChanged += new EventHandler(sw_MDE_MEN_ValueChanged);
+                    int_MDE_NUM.ValueChanged += new EventHandler(int_MDE_NUM_ValueChanged);
                     return;
                 }
                 int_MDE_TIT.Value = Int32.Parse(Value1);
@@ -511,28 +433,20 @@ namespace ScanHelper
         }
 
         /// <summary>
-        /// Reads the debug switch. On failure the handler stays detached, as in the other update
-        /// methods.
+        /// Reads the debug switch. The handler is detached only while the switch is set.
         /// </summary>
         private void Debug_MOD_Updata()
         {
-            sw_Other_DBG.ValueChanged -= new EventHandler(sw_Other_DBG_ValueChanged);
             string Query = "DBGTTR";
             string Str_MSG, Value;
             bool Val_Success;
             string Str_MSGHeader_1;
-            if (SendnReceive("R", Query, "", out Str_MSG))
-            {
-                if (DevCommand.InfoAnsSplit(Str_MSG, out Val_Success, out Str_MSGHeader_1, out Value))
-                {
-
-                }
-            }
-            else
+            if (!SendnReceive("R", Query, "", out Str_MSG) || !DevCommand.InfoAnsSplit(Str_MSG, out Val_Success, out Str_MSGHeader_1, out Value) || !Val_Success)
             {
                 MessageBox.Show("Debug模式数据更新失败,请检查设备是否正确！", "警告");//10.26
                 return;
             }
+            sw_Other_DBG.ValueChanged -= new EventHandler(sw_Other_DBG_ValueChanged);
             sw_Other_DBG.Value = (Value == "1") ? true : false;
             m_CmdInfo.Add(Query + "s#" + Value);
             sw_Other_DBG.ValueChanged += new EventHandler(sw_Other_DBG_ValueChanged);
@@ -725,12 +639,14 @@ namespace ScanHelper
             if (Tree_Device.SelectedNode.Name.StartsWith("FS36"))// 类系设备一律类系显示
             {
 
-                FormModiName f = new FormModiName(Tree_Device.SelectedNode.Text);
-                if (f.ShowDialog() == DialogResult.OK)
+                using (FormModiName f = new FormModiName(Tree_Device.SelectedNode.Text))
                 {
-                    Properties.Settings.Default.UDName = f.NewName;
-                    Tree_Device.SelectedNode.Text = f.NewName;
-                    MessageBox.Show("只支持honeywell指令的设备名称已修改，请查看效果。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (f.ShowDialog() == DialogResult.OK)
+                    {
+                        Properties.Settings.Default.UDName = f.NewName;
+                        Tree_Device.SelectedNode.Text = f.NewName;
+                        MessageBox.Show("只支持honeywell指令的设备名称已修改，请查看效果。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                 }
             }
             else

@@ -240,11 +240,6 @@ namespace ScanHelper
 
         private void ControlDuiUpdata()
         {
-            // The handlers are detached so that setting the switch values from the device reply
-            // does not fire ValueChanged and queue changes. They are attached again at the end.
-            sw_CDUI_24P.ValueChanged -= new EventHandler(sw_CDUI_R1D_ValueChanged);
-            sw_CDUI_05P.ValueChanged -= new EventHandler(sw_CDUI_R1D_ValueChanged);
-
             string[] devCmd = new string[] { "DUI24P", "DUI05P" };
 
             string[] HexInfo = new string[devCmd.Length];
@@ -273,6 +268,11 @@ namespace ScanHelper
                 }
 
             }
+            // The handlers are detached, after the reads, so that setting the switch values from
+            // the device reply does not fire ValueChanged and queue changes. They are attached
+            // again at the end.
+            sw_CDUI_24P.ValueChanged -= new EventHandler(sw_CDUI_R1D_ValueChanged);
+            sw_CDUI_05P.ValueChanged -= new EventHandler(sw_CDUI_R1D_ValueChanged);
             {
                 string objName;
                 for (int i = 0; i < devCmd.Length; i++)
@@ -294,12 +294,6 @@ namespace ScanHelper
 
         private void ControlIntUpdata()
         {
-            sw_Interfaces_Serial.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_Usb.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_LAN.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_DHCP.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-
-
             // The position of each command fixes the index of its answer in AnsInfo. The
             // assignments below and the list in the comment depend on this order.
             string[] devCmd = new string[] { "TRABAD", "TRAPAR", "TRAD&S", "TRA232", "TRANOD", "TRAUSE", "TRALAN", "TRADHC" };
@@ -318,20 +312,18 @@ namespace ScanHelper
             //--TRADHC  DHCP  7
             for (int i = 0; i < devCmd.Length; i++)
             {
-                if (SendnReceive("R", devCmd[i], "", out HexInfo[i]))
-                {
-                    string DevCmdAns;
-                    if (ScanHelper.Protocols.DevCommand.InfoAnsSplit(HexInfo[i], out isRst[i], out DevCmdAns, out AnsInfo[i]))
-                    {
-
-                    }
-                }
-                else
+                string DevCmdAns;
+                // A reply that does not split, or that the device refuses, fails like a missing one.
+                if (!SendnReceive("R", devCmd[i], "", out HexInfo[i]) || !ScanHelper.Protocols.DevCommand.InfoAnsSplit(HexInfo[i], out isRst[i], out DevCmdAns, out AnsInfo[i]) || !isRst[i])
                 {
                     tb_StatusBar_Input.Text = "通讯设置数据更新失败";
                     return;
                 }
             }
+            sw_Interfaces_Serial.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_Usb.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_LAN.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_DHCP.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
 
             // Baud rate, parity and data format come back as indexes into the combo box items. The
             // item order must therefore match the order the device uses.

@@ -510,7 +510,7 @@ namespace ScanHelper
                 {
                     string mainTag = e.Node.Name.Substring(8);
                     // deispose all settings controls.
-                    foreach (System.Windows.Forms.Control control in flowLayoutPanel1.Controls)
+                    foreach (System.Windows.Forms.Control control in flowLayoutPanel1.Controls.Cast<System.Windows.Forms.Control>().ToArray())
                     {
                         // Controls are disposed before the clear, because Clear only detaches them
                         // and would leave their handles alive.
@@ -613,7 +613,7 @@ namespace ScanHelper
                 }
                 else
                 {
-                    foreach (System.Windows.Forms.Control control in flowLayoutPanel1.Controls)
+                    foreach (System.Windows.Forms.Control control in flowLayoutPanel1.Controls.Cast<System.Windows.Forms.Control>().ToArray())
                     {
                         control.Dispose();
                     }

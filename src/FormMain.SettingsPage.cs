@@ -43,7 +43,8 @@ namespace ScanHelper
         {
             if (m_IsInfoDevice)
             {
-                menuEdit_Clear.Enabled = true;
+                // On this page, opening and saving settings files comes back with the connection.
+                if (tabControl1.SelectedTab == tabPageSettings) SettingsPage_Enter();
                 this.panel_SettingWnd_Base.Visible = true;
                 this.panel_SettingWnd_Base.Enabled = true;
             }
@@ -288,12 +289,6 @@ namespace ScanHelper
         /// </summary>
         private void ScanDevice_FVInt()
         {
-            // Handlers are detached while the switches are set from the device, so loading values
-            // does not queue them as pending changes; they are attached again at the end.
-            sw_Interfaces_Serial.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_Usb.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_LAN.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_DHCP.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
             string[] Read_cmd = { "TRABAD", "TRAPAR", "TRAD&S", "TRA232", "TRALAN", "TRADHC" };
             string[] Str_info = new string[Read_cmd.Length];
             string[] Read_ans = new string[Read_cmd.Length];
@@ -301,17 +296,21 @@ namespace ScanHelper
             string Tip;
             for (int i = 0; i < Read_cmd.Length; i++)
             {
-                if (SendnReceive("R", Read_cmd[i], "", out Read_ans[i]) == true)
-                {
-                    DevCommand.InfoAnsSplit(Read_ans[i], out isOK[i], out Tip, out Str_info[i]); //解包
-                }
-                else
+                // A reply that does not split, or that the device refuses, fails like a missing one.
+                if (SendnReceive("R", Read_cmd[i], "", out Read_ans[i]) == false || !DevCommand.InfoAnsSplit(Read_ans[i], out isOK[i], out Tip, out Str_info[i]) || !isOK[i]) //解包
                 {
                     MessageBox.Show("通讯设置数据更新失败\n" + Read_cmd[i]);
                     tb_StatusBar_Input.Text = ("通讯设置数据更新失败\n" + Read_cmd[i]);
                     return;
                 }
             }
+            // Handlers are detached, after the reads, while the switches are set from the device,
+            // so loading values does not queue them as pending changes; they are attached again at
+            // the end.
+            sw_Interfaces_Serial.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_Usb.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_LAN.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_DHCP.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
 
             // The device answers with an index, not text; the index picks the matching combo item.
             // A value outside the item list throws here.
@@ -332,8 +331,6 @@ namespace ScanHelper
                 m_CmdInfo.Add(Read_cmd[i] + "s#" + Str_info[i]);//加入命令库
             }
             GetIPInfo();//动态显示IP等
-            // Reattached only on success; if any read fails the method returns early and these
-            // switches keep no handler until the next successful read.
             sw_Interfaces_DHCP.ValueChanged += new EventHandler(btn_Interfaces_Set2_ValueChanged);
             sw_Interfaces_LAN.ValueChanged += new EventHandler(btn_Interfaces_Set2_ValueChanged);
             sw_Interfaces_Serial.ValueChanged += new EventHandler(btn_Interfaces_Set2_ValueChanged);
@@ -345,10 +342,6 @@ namespace ScanHelper
         /// </summary>
         private void ScanDevice_ComInt()
         {
-            sw_Interfaces_Serial.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_Kboard.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_Usb.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
-            sw_Interfaces_Address.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
             string[] Read_cmd = { "TRABAD", "TRAPAR", "TRAD&S", "TRA232", "TRAUKB", "TRAUSE", "TRAPRM", "TRAADD" };
             string[] Str_info = new string[Read_cmd.Length];
             string[] Read_ans = new string[Read_cmd.Length];
@@ -356,16 +349,16 @@ namespace ScanHelper
             string Tip;
             for (int i = 0; i < Read_cmd.Length; i++)
             {
-                if (SendnReceive("R", Read_cmd[i], "", out Read_ans[i]) == true)
-                {
-                    DevCommand.InfoAnsSplit(Read_ans[i], out isOK[i], out Tip, out Str_info[i]); //解包
-                }
-                else
+                if (SendnReceive("R", Read_cmd[i], "", out Read_ans[i]) == false || !DevCommand.InfoAnsSplit(Read_ans[i], out isOK[i], out Tip, out Str_info[i]) || !isOK[i]) //解包
                 {
                     tb_StatusBar_Input.Text = "通讯设置数据更新失败\n" + Read_cmd[i];
                     return;
                 }
             }
+            sw_Interfaces_Serial.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_Kboard.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_Usb.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
+            sw_Interfaces_Address.ValueChanged -= new EventHandler(btn_Interfaces_Set2_ValueChanged);
 
             this.cmb_Interfaces_Bad.Text = this.cmb_Interfaces_Bad.Items[int.Parse(Str_info[0])].ToString();
             this.cmb_Interfaces_Odd.Text = this.cmb_Interfaces_Odd.Items[int.Parse(Str_info[1])].ToString();
@@ -708,8 +701,8 @@ namespace ScanHelper
             for (int i = 0; i < Strlist.Length; i++)//字符转数字
             {
                 // Each position must lie in 1–127; each is stored as one byte, so "3;10" becomes
-                // the two characters 0x03 and 0x0A.
-                if (int.Parse(Strlist[i]) > 127 || int.Parse(Strlist[i]) < 1)
+                // the two characters 0x03 and 0x0A. A number too large for an int is out of range too.
+                if (!int.TryParse(Strlist[i], out posVal1) || posVal1 > 127 || posVal1 < 1)
                 {
                     tb_StatusBar_Input.Text = ("输入的数字不能超过127或小于1");
                     return;
@@ -735,17 +728,12 @@ namespace ScanHelper
             Str_cmd = "EDTRPO";
             Str_para = "0";
             Str_para = num_str;
-            for (int i = 0; i < m_CmdInfo.Count; i++)//查询是否有该命令
-            {
-                if ((Str_cmd + "s#" + Str_para) == m_CmdInfo[i])
-                {
-                    Dellist_Info(Str_cmd, Str_para);
-                    return;
-                }
-            }
-            // Positions and insert text are queued as two separate commands; if the positions
-            // match a pending entry the method returns before the insert text is handled.
-            Addlist_Info(Str_cmd, Str_para, lab_DataFormat_ins2.Text, tb_DataFormat_Setloca.Text);
+            // Positions and insert text are queued as two separate commands; positions equal to
+            // the device's value withdraw their pending entry and the insert text is still handled.
+            if (m_CmdInfo.Contains(Str_cmd + "s#" + Str_para))//查询是否有该命令
+                Dellist_Info(Str_cmd, Str_para);
+            else
+                Addlist_Info(Str_cmd, Str_para, lab_DataFormat_ins2.Text, tb_DataFormat_Setloca.Text);
 
             Str_cmd = "EDTRTA";
             Str_para = str2;

@@ -716,7 +716,8 @@ namespace ScanHelper
 					{
 						   if (SendnReceive(CmdType, UpdateTags[i], InfoStr = "", out strAnswer))
 						    {
-						        if (DevCommand.InfoAnsSplit(strAnswer, out bSuccessful, out strTag, out InfoStr))
+						        // A refused reply leaves the control as it was.
+						        if (DevCommand.InfoAnsSplit(strAnswer, out bSuccessful, out strTag, out InfoStr) && bSuccessful)
 						        {
 						            TBoxAndBtn.TBoxBtn ctrl = (TBoxAndBtn.TBoxBtn)(panel_ImageWnd_DecodeSet.Controls[itemlists[i]]);
 						            // The answer value must be an integer string, or int.Parse
@@ -733,6 +734,20 @@ namespace ScanHelper
 						    }
 					}
 					
+					// valuelist holds top, bottom, left, right and the mode, in UpdateTags order 0
+					// to 4. A failed or refused read returns early, before the handlers are detached.
+					string[] valuelist = new string[5];
+
+					for (int i = 0; i < 5; i++)
+					{
+						if (!SendnReceive(CmdType, UpdateTags[i], InfoStr = "", out strAnswer) || !DevCommand.InfoAnsSplit(strAnswer, out bSuccessful, out strTag, out valuelist[i]) || !bSuccessful)
+						{
+							MessageBox.Show(UpdateTags[i] + "数据更新失败，请检查连接！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+							return;
+						}
+					}
+
 					// Detached so that setting values from the device does not fire the
 					// mode-changed handler.
 					this.sw_ImageWnd_DECMOD.ValueChanged -= new System.EventHandler(this.sw_ImageWnd_DECMOD_ValueChanged);
@@ -740,25 +755,6 @@ namespace ScanHelper
 					this.Int_Image_DECWDT.ValueChanged -= new System.EventHandler(this.sw_ImageWnd_DECMOD_ValueChanged);
 					this.Int_Image_DECWDL.ValueChanged -= new System.EventHandler(this.sw_ImageWnd_DECMOD_ValueChanged);
 					this.Int_Image_DECWDR.ValueChanged -= new System.EventHandler(this.sw_ImageWnd_DECMOD_ValueChanged);
-
-
-					// valuelist holds top, bottom, left, right and the mode, in UpdateTags order 0
-					// to 4. A failed read returns early with the handlers still detached.
-					string[] valuelist = new string[5];
-
-					for (int i = 0; i < 5; i++)
-					{
-						if (SendnReceive(CmdType, UpdateTags[i], InfoStr = "", out strAnswer))
-						{
-							DevCommand.InfoAnsSplit(strAnswer, out bSuccessful, out strTag, out valuelist[i]);
-						}
-						else
-						{
-							MessageBox.Show(UpdateTags[i] + "数据更新失败，请检查连接！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-
-							return;
-						}
-					}
 
 					// Mode value "1" turns the switch on; any other value turns it off.
 					this.sw_ImageWnd_DECMOD.Value = (valuelist[4] == "1");

@@ -18,9 +18,9 @@ namespace ScanHelper.Tests
     {
         const string Code = "6901234567892";
 
-        static MainFormHarness OnImageTab(string model)
+        static MainFormHarness OnImageTab(string model, string simArgs = "")
         {
-            var h = new MainFormHarness(model);
+            var h = new MainFormHarness(model, simArgs);
             h.Click("btn_LoadLastConnect_Click");
             h.Click("btn_ConnectByTcp_Click");
             h.Get<TabControl>("tabControl1").SelectTab("tabPageImage");
@@ -254,6 +254,15 @@ namespace ScanHelper.Tests
                 h.Get<SwitchButton>("sw_ImageWnd_WndSet").Value = true;
                 ListViewItem row = h.Get<ListView>("list_SetWnd_info").Items.Cast<ListViewItem>().Last();
                 Assert.Equal("解码窗口开关", row.SubItems[1].Text);
+            }
+
+            // A device that refuses to read an edge: the tab says so and still checks the edges.
+            using (var h = OnImageTab("FS39", MainFormHarness.Lacking("DECWDT")))
+            {
+                Assert.Contains(h.Messages, m => m.StartsWith("DECWDT数据更新失败"));
+                var left = h.Get<IntegerInput>("Int_Image_DECWDL");
+                left.Value = 420;
+                Assert.Equal(Color.Red, left.ForeColor);
             }
         }
 

@@ -1,11 +1,9 @@
 // Item-set pages (FS56/FS76), the advanced settings tree and the symbology page, run through FormMain
 // against the scanner stand-in.
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using DevComponents.DotNetBar.Controls;
 using ItemSetCtrlLibrary;
 using Xunit;
@@ -122,7 +120,9 @@ namespace ScanHelper.Tests
                 Assert.Equal("EXPDFT=,EXPREP=0,EXPMFE=0,EXPMFC=,EXPMFP=0,EXPRET=0", Values(panel));
                 Edit(panel.Controls["EXPREP"], "1");
                 Edit(panel.Controls["EXPMFP"], "300");
+                Control[] shown = panel.Controls.Cast<Control>().ToArray();
                 Select(h, "TagNode_IDM");
+                Assert.All(shown, c => Assert.True(c.IsDisposed));
                 Edit(panel.Controls["DMTEAN"], "0");
                 Edit(panel.Controls["IDMENA"], "0");
                 Assert.Equal("EXPREP1:启用,EXPMFP255:255,DMTEAN0:禁用,IDMENA0:禁用", Rows(list, 1));
@@ -149,6 +149,13 @@ namespace ScanHelper.Tests
                 Assert.Equal("IDMENA=0,DMTEAN=1", Values(panel));
                 Select(h, "TagNode_EXP");
                 Assert.Equal("EXPDFT=,EXPREP=1,EXPMFE=0,EXPMFC=,EXPMFP=255,EXPRET=0", Values(panel));
+
+                // a group node shows nothing, and the page it leaves is disposed whole
+                shown = panel.Controls.Cast<Control>().ToArray();
+                h.Get<TreeView>("treeView1").SelectedNode = Node(h, "TagNode_EXP").Parent;
+                h.Pump(100);
+                Assert.Empty(panel.Controls);
+                Assert.All(shown, c => Assert.True(c.IsDisposed));
             }
         }
 
@@ -218,17 +225,13 @@ namespace ScanHelper.Tests
         [Fact]
         public void ASettingTheNextDeviceLacksIsNotShownFromThePreviousOne()
         {
-            string older = Path.Combine(Path.GetTempPath(), "itempages-older.xml");
-            XDocument data = XDocument.Load("DevSettings.xml");
-            data.Root.Elements("DevSettings").First(e => (string)e.Attribute("FullTag") == "EXPMFP").Remove();
-            data.Save(older);
             using (var h = Connected("FS36"))
             {
                 h.Get<TabControl>("tabControl1").SelectTab("tabPageDecSettings");
                 Select(h, "TagNode_EXP");
                 h.Click("btn_ConnectByTcp_Click");
 
-                h.SwapDevice("--model FS36 --data " + older);
+                h.SwapDevice("--model FS36 " + MainFormHarness.Lacking("EXPMFP"));
                 Connect(h);
                 h.Get<TabControl>("tabControl1").SelectTab("tabPageDecSettings");
                 Select(h, "TagNode_EXP");

@@ -48,6 +48,16 @@ namespace ScanHelper.Tests
             return p;
         }
 
+        /// <summary>Stand-in arguments for a device that lacks the given setting and refuses to read it.</summary>
+        public static string Lacking(string fullTag)
+        {
+            string data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lacking-" + fullTag.Replace('&', '_') + ".xml");
+            System.Xml.Linq.XDocument doc = System.Xml.Linq.XDocument.Load("DevSettings.xml");
+            doc.Root.Elements("DevSettings").First(e => (string)e.Attribute("FullTag") == fullTag).Remove();
+            doc.Save(data);
+            return "--data " + data;
+        }
+
         /// <summary>Puts another scanner (stand-in arguments) on the stand-in's port, as a user swapping devices.</summary>
         public void SwapDevice(string simArgs)
         {

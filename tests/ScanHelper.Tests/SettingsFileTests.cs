@@ -99,6 +99,10 @@ namespace ScanHelper.Tests
             using (var h = Connect("FS56", "tabPageSettings"))
             using (var d = new Dialogs())
             {
+                // Connecting again on this page brings its file items back, and not 清空.
+                h.Click("btn_ConnectByTcp_Click");
+                h.Click("btn_ConnectByTcp_Click");
+                Assert.False(h.Get<ToolStripMenuItem>("menuEdit_Clear").Enabled);
                 d.Paths.Enqueue(Path.Combine(dir, "a.SUA"));
                 Menu(h, "menuFile_SaveSet");
                 string[] lines = File.ReadAllText(Path.Combine(dir, "a.SUA")).Split('\n');

@@ -57,6 +57,25 @@ namespace ScanHelper.Tests
                 h.Click("menuTool_Sync_Click");
                 Assert.Contains(h.Messages, m => m.Contains("人机界面数据更新失败"));
             }
+
+            // A device that refuses to read a setting: the sync says so and the page's edits
+            // still queue rows, for a scanner and for the control box.
+            using (var h = new MainFormHarness("FV", MainFormHarness.Lacking("EXPMFP")))
+            {
+                h.Click("btn_LoadLastConnect_Click");
+                h.Click("btn_ConnectByTcp_Click");
+                Assert.Contains(h.Messages, m => m.EndsWith("\nEXPMFP"));
+                h.Get<SwitchButton>("sw_Out_REP").Value = !h.Get<SwitchButton>("sw_Out_REP").Value;
+                Assert.Single(Rows(h));
+            }
+            using (var h = new MainFormHarness("Control", MainFormHarness.Lacking("TRANOD")))
+            {
+                h.Click("btn_LoadLastConnect_Click");
+                h.Click("btn_ConnectByTcp_Click");
+                Assert.True(h.Get<bool>("m_Connected"));
+                h.Get<SwitchButton>("sw_Interfaces_LAN").Value = !h.Get<SwitchButton>("sw_Interfaces_LAN").Value;
+                Assert.Single(Rows(h));
+            }
         }
 
         [Fact]
@@ -79,6 +98,10 @@ namespace ScanHelper.Tests
                 h.Get<TextBox>("tb_DataFormat_Setloca").Text = "3;5x";
                 h.Click("btn_DataFormat_Ins_Click");
                 Assert.Equal("请以正确的格式输入", Status(h));
+                // and each must fit in 1-127, however long
+                h.Get<TextBox>("tb_DataFormat_Setloca").Text = "3;99999999999";
+                h.Click("btn_DataFormat_Ins_Click");
+                Assert.Equal("输入的数字不能超过127或小于1", Status(h));
                 Assert.Empty(h.Messages);
             }
         }
@@ -110,6 +133,17 @@ namespace ScanHelper.Tests
                 Assert.Equal(new object[] { 7, StopBits.Two }, new object[] { port.DataBits, port.StopBits });
                 h.Call("ChangeComPara", true, "5", 1, 1, "TRABADs#5");
                 h.Call("ChangeComPara", true, "0", 1, 1, "TRAPARs#0");
+
+                // With the positions the device already has, a new insert text is still queued.
+                h.Get<TextBox>("tb_DataFormat_Setloca").Text = "3";
+                h.Get<TextBox>("tb_Dataformat_Insstr").Text = "AB";
+                h.Click("btn_DataFormat_Ins_Click");
+                h.Click("btn_SettingWnd_InfoDown_Click");
+                h.Click("menuTool_Sync_Click");
+                h.Get<TextBox>("tb_Dataformat_Insstr").Text = "CD";
+                h.Click("btn_DataFormat_Ins_Click");
+                Assert.Contains(Rows(h), r => r.EndsWith(" EDTRTA CD 未发送"));
+                Assert.DoesNotContain(Rows(h), r => r.Contains(" EDTRPO ") && r.EndsWith("未发送"));
             }
         }
 
