@@ -28,17 +28,17 @@ namespace ScanHelper
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             int bytes;
-            // BytesToRead is read again after each chunk, so bytes that arrive during the Invoke
-            // are handled in the same event. Each chunk is read into its own array, because Invoke
-            // waits for the UI thread, and a shared buffer could be overwritten.
+            // BytesToRead is read again after each chunk, so bytes that arrive meanwhile are
+            // handled in the same event. Each chunk is read into its own array, because
+            // BeginInvoke hands it to the UI thread later, and a shared buffer could be overwritten.
             while ((bytes = serialPort1.BytesToRead) > 0)
             {
                 byte[] rcvBytes = new byte[bytes];
                 serialPort1.Read(rcvBytes, 0, bytes);
-                // This event runs on a serial-port worker thread. Invoke moves the data to the UI
-                // thread and blocks until it has been handled, so chunks reach the handler in the
-                // order they arrived.
-                this.Invoke(ProcessReceivedDataMethod, rcvBytes);
+                // This event runs on a serial-port worker thread. BeginInvoke queues the data for
+                // the UI thread without waiting, so closing the port there cannot deadlock with
+                // this event, and chunks reach the handler in the order they arrived.
+                this.BeginInvoke(ProcessReceivedDataMethod, rcvBytes);
             }
         }
 
