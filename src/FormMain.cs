@@ -128,8 +128,8 @@ namespace ScanHelper
 			}
 			catch (InvalidOperationException ex)
 			{
-				// Invalid-operation and IO errors end the connection. A timeout only reports
-				// failure and keeps the connection.
+				// Invalid-operation, IO and socket errors end the connection. A timeout only
+				// reports failure and keeps the connection.
 				MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				DisConnect();
 				return false;
@@ -139,6 +139,12 @@ namespace ScanHelper
 				return false;
 			}
 			catch (System.IO.IOException ex)
+			{
+				MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				DisConnect();
+				return false;
+			}
+			catch (SocketException ex)
 			{
 				MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				DisConnect();
@@ -329,6 +335,10 @@ namespace ScanHelper
 				{
 					MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					DisConnect();
+					return false;
+				}
+				catch (SocketException)
+				{
 					return false;
 				}
 				finally

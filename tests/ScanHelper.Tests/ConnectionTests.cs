@@ -98,6 +98,24 @@ namespace ScanHelper.Tests
             }
         }
 
+        [Theory]
+        [InlineData("LogicCmdSendnReceive")]
+        [InlineData("SendnReceive")]
+        public void CommandsOnALinkTheDeviceResetFail(string exchange)
+        {
+            using (var h = new MainFormHarness("FV"))
+            {
+                h.Click("btn_LoadLastConnect_Click");
+                h.Click("btn_ConnectByTcp_Click");
+                var sim = (Process)typeof(MainFormHarness).GetField("sim", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(h);
+                sim.Kill();
+                sim.WaitForExit();
+                // The first command meets the closed link, the second the device's reset.
+                for (int i = 0; i < 2; i++)
+                    Assert.False((bool)h.Call(exchange, exchange == "SendnReceive" ? new object[] { "R", "INFTYP", "", null } : new object[] { null, "\x02G\rLOG\x03", null }));
+            }
+        }
+
         [Fact]
         public void SerialConnectTriesEachPortAndFindsAClassicDevice()
         {
