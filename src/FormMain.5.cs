@@ -341,12 +341,11 @@ namespace ScanHelper
             }
             catch (System.IO.IOException)
             {
+                serialPort1.Close();
                 return false;
             }
             catch (InvalidOperationException)
             {
-                // The port is closed here and not in the IOException branch, so an IOException
-                // thrown after Open leaves the port as it was.
                 serialPort1.Close();
                 return false;
             }
