@@ -201,10 +201,10 @@ namespace ScanHelper.Protocols
             // Answer string length can't less than command length.
             // The Setting Multi-Disp info ack data include terminator
             // so the length should plus one.
-            if (Infoanswer.Length < FullTagLength)
+            if (Infoanswer.Length < FullTagLength + 2)
             {
-                // A reply shorter than a full tag is accepted only if it ends in '\r' and has at
-                // most 4 characters. It is reported as "noTag!" with type 0.
+                // A reply too short for result, type and full tag is accepted only if it ends in
+                // '\r' and has at most 4 characters. It is reported as "noTag!" with type 0.
                 if (Infoanswer.EndsWith("\r") && Infoanswer.Length <= (TagLength + 1))
                 { 
                     InfoFullTag = "noTag!";

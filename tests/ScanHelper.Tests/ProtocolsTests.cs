@@ -60,6 +60,8 @@ namespace ScanHelper.Tests
             Assert.True(DevCommand.InfoAnsSplit("\x06" + "M\r", out good, out tag, out type));
             Assert.Equal("noTag!", tag);
             Assert.False(DevCommand.InfoAnsSplit("\x06" + "MTRA", out good, out tag, out type));
+            Assert.False(DevCommand.InfoAnsSplit("\x06" + "MTRAB", out good, out tag, out type));
+            Assert.False(DevCommand.InfoAnsSplit("\x06" + "MTRABA", out good, out tag, out type));
             Assert.False(DevCommand.InfoAnsSplit("?MTRABAD", out good, out tag, out type));
         }
 
