@@ -125,7 +125,7 @@ namespace ScanHelper
             if (m.Msg == (int)0x20a)
             {
 
-                string typestr = this.ActiveControl.GetType().FullName;
+                string typestr = this.ActiveControl == null ? "" : this.ActiveControl.GetType().FullName;
 
                 if (typestr == "ItemSetCtrlLibrary.ValuesSetCtrl" || typestr == "ItemSetCtrlLibrary.RangeValueSetCtrl")
                 {

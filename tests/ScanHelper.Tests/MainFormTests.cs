@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 using Xunit;
@@ -23,6 +24,16 @@ namespace ScanHelper.Tests
                     Assert.True(page.Visible && page.Controls.Count > 0, page.Name);
                 }
                 Assert.Empty(h.Messages);
+            }
+        }
+
+        [Fact]
+        public void WheelPassesBeforeAnyControlHasFocus()
+        {
+            using (var form = new FormMain())
+            {
+                Message wheel = Message.Create(IntPtr.Zero, 0x20a, IntPtr.Zero, IntPtr.Zero);
+                Assert.False(form.PreFilterMessage(ref wheel));
             }
         }
     }
