@@ -780,6 +780,7 @@ private void ImageAutoRec()//FV
                     return;
                 }
                 memstm.Write(recvMsg, 0, iRecvByte);
+                TimeErrorCnt = 10;
                 #endregion
 
 

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -134,6 +136,37 @@ namespace ScanHelper.Tests
                 h.Pump(300);
                 Assert.Equal("连续拍摄", Text(h, "btn_ImgaeWnd_infocamN"));
                 Assert.Equal("FV", AskInfo(h, "INFTYP"));
+            }
+        }
+
+        [Fact]
+        public void FvStreamStaysOnThroughShortPausesInAFrame()
+        {
+            using (var h = new MainFormHarness(null))
+            {
+                var device = new TcpListener(IPAddress.Loopback, 0);
+                device.Start();
+                var link = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                link.Connect(device.LocalEndpoint);
+                Socket peer = device.AcceptSocket();
+                FieldInfo Field(string name) => typeof(FormMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                Field("Tcpclient").SetValue(h.Form, link);
+                Field("m_bCameraOn").SetValue(h.Form, true);
+                var stream = new Thread(() => typeof(FormMain).GetMethod("ImageAutoRec", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(h.Form, null));
+                stream.Start();
+                // A frame's bytes come with twelve short pauses between them, none of them long.
+                for (int i = 0; i < 12; i++)
+                {
+                    h.Pump(800);
+                    peer.Send(new byte[] { 0x80 });
+                }
+                h.Pump(200);
+                Assert.True(h.Get<bool>("m_bCameraOn"));
+                Field("m_bCameraOn").SetValue(h.Form, false);
+                stream.Join();
+                peer.Close();
+                link.Close();
+                device.Stop();
             }
         }
 
