@@ -203,6 +203,8 @@ namespace ScanHelper
                 AppendText("\n-------\n" + ex.Message + "\n-------\n");
             }
 
+            if (pictureBox2.Image != null)
+                pictureBox2.Image.Dispose();
             pictureBox2.Image = m_DecPict;
             p.Dispose();
             g.Dispose();
@@ -238,6 +240,8 @@ namespace ScanHelper
                 p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             }
             g.DrawRectangle(p, rect);
+            if (pictureBox2.Image != null)
+                pictureBox2.Image.Dispose();
             pictureBox2.Image = m_DecPict;
             p.Dispose();
             g.Dispose();

@@ -763,6 +763,8 @@ namespace ScanHelper
                         byte[] b = new byte[2048];
                         int dataSize = Tcpclient.Receive(b);
                         imageStream.Write(b, 0, dataSize);
+                        if (imageStream.Length < el)
+                            continue;
 
                         // After Write the position is at the end of the stream. Stepping back el
                         // bytes and reading them again checks the last six bytes of the whole

@@ -64,6 +64,7 @@ namespace ScanHelper
             ms.Flush();
 
             // The bitmap is rebuilt from the edited stream.
+            bitmap.Dispose();
             bitmap = new Bitmap(ms);
             return bitmap;
         }
