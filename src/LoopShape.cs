@@ -159,12 +159,26 @@ namespace ScanHelper
         protected LoopShape(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            // Only the first input point is restored here, and GetObjectData writes only that one,
-            // so Input_1 to Input_5 do not come back after deserialization.
+            // All six input points are restored, in the order Init adds them.
             m_rightConnector = (Connector)info.GetValue("m_rightConnector", typeof(Connector));
             // The owner reference is set again after loading.
             m_rightConnector.BelongsTo = this;
             Connectors.Add(m_rightConnector);
+            m_rightConnector2 = (Connector)info.GetValue("m_rightConnector2", typeof(Connector));
+            m_rightConnector2.BelongsTo = this;
+            Connectors.Add(m_rightConnector2);
+            m_rightConnector3 = (Connector)info.GetValue("m_rightConnector3", typeof(Connector));
+            m_rightConnector3.BelongsTo = this;
+            Connectors.Add(m_rightConnector3);
+            m_rightConnector4 = (Connector)info.GetValue("m_rightConnector4", typeof(Connector));
+            m_rightConnector4.BelongsTo = this;
+            Connectors.Add(m_rightConnector4);
+            m_rightConnector5 = (Connector)info.GetValue("m_rightConnector5", typeof(Connector));
+            m_rightConnector5.BelongsTo = this;
+            Connectors.Add(m_rightConnector5);
+            m_rightConnector6 = (Connector)info.GetValue("m_rightConnector6", typeof(Connector));
+            m_rightConnector6.BelongsTo = this;
+            Connectors.Add(m_rightConnector6);
 
         }
 
@@ -179,6 +193,11 @@ namespace ScanHelper
             //serialize specific info about this derived class
             base.GetObjectData(info, context);
             info.AddValue("m_rightConnector", m_rightConnector);
+            info.AddValue("m_rightConnector2", m_rightConnector2);
+            info.AddValue("m_rightConnector3", m_rightConnector3);
+            info.AddValue("m_rightConnector4", m_rightConnector4);
+            info.AddValue("m_rightConnector5", m_rightConnector5);
+            info.AddValue("m_rightConnector6", m_rightConnector6);
 
 
         }
