@@ -641,10 +641,11 @@ namespace ScanHelper
             {
                 return false;
             }
+            m_LevelDepth = 0;
             foreach (TreeNode node in LogicRoot.Nodes)
             {
-                // m_LevelDepth only ever grows here, so a deeper earlier diagram still widens the
-                // layout.
+                // m_LevelDepth starts from zero for each tree, so an earlier deeper diagram does
+                // not widen this layout.
                 SearchDepth(node);
             }
             // AddBaseNode clears the canvas before drawing, so the tree must already be built.
