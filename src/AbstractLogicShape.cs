@@ -54,6 +54,7 @@ namespace ScanHelper
                 sf.LineAlignment = StringAlignment.Far;
                 g.DrawString(Value, Font, TextBrush, RectangleF.Inflate(Rectangle, 0, -2), sf);
             }
+            sf.Dispose();
         }
     }
 

@@ -39,6 +39,7 @@ namespace ScanHelper
             {
                 g.DrawString("执行" + (i + 1), Font, TextBrush, new RectangleF(Rectangle.Left, Row(i) - band / 2, Rectangle.Width, band), sf);
             }
+            sf.Dispose();
         }
 
         private float Row(int i)

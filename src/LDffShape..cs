@@ -62,7 +62,10 @@ namespace ScanHelper
         {
             base.Paint(g);
 
-            g.FillRectangle(new SolidBrush(ShapeColor), Rectangle);
+            using (Brush fill = new SolidBrush(ShapeColor))
+            {
+                g.FillRectangle(fill, Rectangle);
+            }
             g.DrawRectangle(Pen, System.Drawing.Rectangle.Round(Rectangle));
 
             StringFormat sf = new StringFormat();
@@ -86,6 +89,7 @@ namespace ScanHelper
             {
                 g.DrawString(Value, Font, TextBrush, RectangleF.Inflate(Rectangle, 0, -2), sf);
             }
+            sf.Dispose();
         }
     }
 }

@@ -39,7 +39,10 @@ namespace ScanHelper
         {
             base.Paint(g);
 
-            g.FillRectangle(new SolidBrush(this.ShapeColor), Rectangle);
+            using (Brush fill = new SolidBrush(this.ShapeColor))
+            {
+                g.FillRectangle(fill, Rectangle);
+            }
             g.DrawRectangle(this.Pen, System.Drawing.Rectangle.Round(Rectangle));
 
             StringFormat strFormat = new StringFormat();
@@ -63,6 +66,7 @@ namespace ScanHelper
             {
                 g.DrawString(base.Value, this.Font, TextBrush, RectangleF.Inflate(Rectangle, 0, -2), strFormat);
             }
+            strFormat.Dispose();
         }
     }
 }

@@ -53,7 +53,10 @@ namespace ScanHelper
             float hight = Rectangle.Height;
 
             // The fill is drawn first so the outline stays visible on top of it.
-            g.FillRectangle(new SolidBrush(ShapeColor), Rectangle);
+            using (Brush fill = new SolidBrush(ShapeColor))
+            {
+                g.FillRectangle(fill, Rectangle);
+            }
 
             g.DrawRectangle(Pen, System.Drawing.Rectangle.Round(this.Rectangle));
 
@@ -74,6 +77,7 @@ namespace ScanHelper
             // A null or empty caption draws nothing, leaving only the S and R labels.
             if (!string.IsNullOrEmpty(this.Text))
                 g.DrawString(Text, Font, TextBrush, formRect, formatString);
+            formatString.Dispose();
         }
     }
 }

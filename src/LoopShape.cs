@@ -114,7 +114,10 @@ namespace ScanHelper
             rect_width = Rectangle.Width * 9 / 10;
             rect_height = Rectangle.Height;
 
-            g.FillRectangle(new SolidBrush(ShapeColor), Rectangle);
+            using (Brush fill = new SolidBrush(ShapeColor))
+            {
+                g.FillRectangle(fill, Rectangle);
+            }
             g.DrawRectangle(Pen, System.Drawing.Rectangle.Round(Rectangle));
             g.DrawLine(Pen, Rectangle.Left + rect_width, Rectangle.Top, Rectangle.Left + rect_width, Rectangle.Bottom);
 
@@ -149,6 +152,7 @@ namespace ScanHelper
             {
                 g.DrawString(Text, Font, TextBrush, newBounds, sf);
             }
+            sf.Dispose();
         }
 
         /// <summary>

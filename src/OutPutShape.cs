@@ -81,7 +81,10 @@ namespace ScanHelper
 
             float rectWidth = Rectangle.Width;
             float rectHeight = Rectangle.Height;
-            g.FillRectangle(new SolidBrush(this.ShapeColor), Rectangle);
+            using (Brush fill = new SolidBrush(this.ShapeColor))
+            {
+                g.FillRectangle(fill, Rectangle);
+            }
             g.DrawRectangle(this.Pen, System.Drawing.Rectangle.Round(Rectangle));
 
             //Rectangle area to draw text
@@ -118,6 +121,7 @@ namespace ScanHelper
                 // the labels if they overlap.
                 g.DrawString(Text, this.Font, TextBrush, textRect, strFormat);
             }
+            strFormat.Dispose();
         }
     }
 }

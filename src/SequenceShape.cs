@@ -64,7 +64,10 @@ namespace ScanHelper
         {
             base.Paint(g);
             // Fill comes before the outline so the border stays visible on top.
-            g.FillRectangle(new SolidBrush(ShapeColor), Rectangle);
+            using (Brush fill = new SolidBrush(ShapeColor))
+            {
+                g.FillRectangle(fill, Rectangle);
+            }
             g.DrawRectangle(Pen, System.Drawing.Rectangle.Round(Rectangle));
             if (!string.IsNullOrEmpty(Text))
             {
