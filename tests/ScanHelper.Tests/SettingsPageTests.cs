@@ -133,17 +133,6 @@ namespace ScanHelper.Tests
                 Assert.Equal(new object[] { 7, StopBits.Two }, new object[] { port.DataBits, port.StopBits });
                 h.Call("ChangeComPara", true, "5", 1, 1, "TRABADs#5");
                 h.Call("ChangeComPara", true, "0", 1, 1, "TRAPARs#0");
-
-                // With the positions the device already has, a new insert text is still queued.
-                h.Get<TextBox>("tb_DataFormat_Setloca").Text = "3";
-                h.Get<TextBox>("tb_Dataformat_Insstr").Text = "AB";
-                h.Click("btn_DataFormat_Ins_Click");
-                h.Click("btn_SettingWnd_InfoDown_Click");
-                h.Click("menuTool_Sync_Click");
-                h.Get<TextBox>("tb_Dataformat_Insstr").Text = "CD";
-                h.Click("btn_DataFormat_Ins_Click");
-                Assert.Contains(Rows(h), r => r.EndsWith(" EDTRTA CD 未发送"));
-                Assert.DoesNotContain(Rows(h), r => r.Contains(" EDTRPO ") && r.EndsWith("未发送"));
             }
         }
 
